@@ -143,15 +143,12 @@ namespace ProgramDoE.Dane
         /// zmienneWspoldzialajace - zmienne współdziałąjące z daną zmienną  
         public void EdytujZmienna(int numer, string nazwa, int potega, double minWartosc, double maxWartosc, bool glowna, bool ulamkowa, bool efektWspoldzialania, List<Zmienna> zmienneWspoldzialajace)
         {
-            // Removes and re-adds the term, then orders by index; the original sign (znak) is
-            // kept. Passing potega = -1 keeps the current power.
+            // Replaces the term in its place; the original sign (znak) is kept. Passing
+            // potega = -1 keeps the current power.
             Zmienna tmp_zmienna = this._zmienne.Find(p => p.indeks == numer);
             if(potega==-1)
                 potega = tmp_zmienna.potega;
-            _zmienne.Remove(tmp_zmienna);
-            _zmienne.Add(new Zmienna(numer, tmp_zmienna.znak, potega, nazwa, minWartosc, maxWartosc, glowna, ulamkowa, efektWspoldzialania, zmienneWspoldzialajace));
-
-            _zmienne = _zmienne.OrderBy(o => o.indeks).ToList();
+            _zmienne[_zmienne.IndexOf(tmp_zmienna)] = new Zmienna(numer, tmp_zmienna.znak, potega, nazwa, minWartosc, maxWartosc, glowna, ulamkowa, efektWspoldzialania, zmienneWspoldzialajace);
         }
 
         /// ZmienneIstotne - wyliczenie ilości zmiennych istotnych
@@ -470,8 +467,6 @@ namespace ProgramDoE.Dane
                         wartoscTmp = zmienne[i].wartoscOptymalnaKodowana;
                     else
                         wartoscTmp = zmienne[i].wartoscOptymalnaKodowana_calc;
-                    // Quadratic terms are raised to their power here as well, while their stored
-                    // optimum may already be squared by WyznaczWartosciOptymalneNaturalne.
                     wartosciZmiennych += zmienne[i].wspolczynnik.wartoscKodowana * Math.Pow(wartoscTmp, zmienne[i].potega);
                 }
                 else
@@ -482,7 +477,7 @@ namespace ProgramDoE.Dane
                         wartoscTmp = zmienne[i].wartoscOptymalnaNaturalna;
                     else
                         wartoscTmp = zmienne[i].wartoscOptymalnaNaturalna_calc;
-                    wartosciZmiennych += zmienne[i].wspolczynnik.wartoscNaturalna * Math.Pow(wartoscTmp, zmienne[i].potega);
+                    wartosciZmiennych += zmienne[i].wspolczynnik.wartoscNaturalna * wartoscTmp;
                 }
             }
             // Only the upper bound is applied; the minimum is not enforced.

@@ -19,7 +19,7 @@ namespace ProgramDoE.Formularze
         public PlanEksperymentow aktualnyPlan;
         public FormMain formMain;
         public bool userOpenedSettings = false;
-        public Kolory kolory = new Kolory();
+        public Kolory kolory = new Kolory(true);
 
         public FormNowyPlan()
         {
@@ -104,11 +104,11 @@ namespace ProgramDoE.Formularze
         /// applied only after it runs, because DostosujKolory writes to controls that
         /// InitializeComponent creates.
         /// </summary>
-        public FormNowyPlan(FormMain _mainWindow, PlanEksperymentow doe, Kolory koloryFormularza)
+        public FormNowyPlan(FormMain parent, PlanEksperymentow plan, Kolory kolory)
         {
-            kolory = koloryFormularza;
-            formMain = _mainWindow;
-            aktualnyPlan = doe;
+            this.kolory = kolory;
+            formMain = parent;
+            aktualnyPlan = plan;
             InitializeComponent();
             DostosujKolory();
         }
@@ -272,7 +272,7 @@ namespace ProgramDoE.Formularze
         }
 
         /// <summary>
-        /// Re-points every interaction entry that matches the given index and name to the variable
+        /// Re-points every interaction entry that matches the given index to the variable
         /// object found in the plan's list, so the interaction lists and the plan's list share one
         /// instance. This matters because removal in buttonDeleteV_Click finds dependent
         /// interactions by reference equality, not by name or index.
@@ -296,7 +296,7 @@ namespace ProgramDoE.Formularze
                 {
                     for (int j = 0; j < aktualnyPlan.zmienne[i].zmienneWspoldzialajace.Count; j++)
                     {
-                        if (aktualnyPlan.zmienne[i].zmienneWspoldzialajace[j].indeks == idZmiennej && aktualnyPlan.zmienne[i].zmienneWspoldzialajace[j].nazwa == nazwaZmiennej)
+                        if (aktualnyPlan.zmienne[i].zmienneWspoldzialajace[j].indeks == idZmiennej)
                         {
                             aktualnyPlan.zmienne[i].zmienneWspoldzialajace[j] = zmiennaDoUsuniecia;
                         }

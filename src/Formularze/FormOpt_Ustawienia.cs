@@ -23,12 +23,12 @@ namespace ProgramDoE.Formularze
             InitializeComponent();
         }
 
-        public FormOpt_Ustawienia(FormMain _mainWindow, Dane.PlanEksperymentow doe, Operacje.Kolory koloryFormularza)
+        public FormOpt_Ustawienia(FormMain parent, Dane.PlanEksperymentow plan, Operacje.Kolory kolory)
         {
-            this.kolory = koloryFormularza;
+            this.kolory = kolory;
 
-            this.formMain = _mainWindow;
-            this.aktualnyPlan = doe;
+            this.formMain = parent;
+            this.aktualnyPlan = plan;
             // The fields are assigned first, but the controls exist only after
             // InitializeComponent. The three calls below must follow it.
             InitializeComponent();
@@ -387,9 +387,7 @@ namespace ProgramDoE.Formularze
             double variable;
             if (double.TryParse(textBox3.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out variable))
             {
-                // The entered number is rounded to a whole number before it is stored, halves
-                // going to the even neighbour.
-                aktualnyPlan.ustawieniaOptymalizacji.WskaznikMutacji = Convert.ToInt32(variable, CultureInfo.InvariantCulture);
+                aktualnyPlan.ustawieniaOptymalizacji.WskaznikMutacji = variable;
 
                 odswiezObecnie();
             }
@@ -428,8 +426,7 @@ namespace ProgramDoE.Formularze
             double variable;
             if (double.TryParse(textBox4.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out variable))
             {
-                // Rounded the same way as the mutation value above.
-                aktualnyPlan.ustawieniaOptymalizacji.WskaznikKrzyzowania = Convert.ToInt32(variable, CultureInfo.InvariantCulture);
+                aktualnyPlan.ustawieniaOptymalizacji.WskaznikKrzyzowania = variable;
 
                 odswiezObecnie();
             }

@@ -244,8 +244,7 @@ namespace ProgramDoE.Operacje
 
             int indeksWartosci = 0;
 
-            // Goes only to Count - 1, so the last variable is never examined.
-            for (int i = 0; i < plan.zmienne.Count() - 1; i++)
+            for (int i = 0; i < plan.zmienne.Count(); i++)
             {
                 if (!plan.zmienne[i].efektWspoldzialania && plan.zmienne[i].potega == 1 && i > 0)
                 {
