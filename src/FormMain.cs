@@ -586,8 +586,8 @@ namespace ProgramDoE
 
             if (czy_kodowane)
             {
-                x = 0;
-                y = 0;
+                x = -1;
+                y = -1;
 
                 if (aktualnyPlan == null)
                     return;
@@ -638,8 +638,8 @@ namespace ProgramDoE
             }
             else
             {
-                int xk = 0;
-                int yk = 0;
+                int xk = -1;
+                int yk = -1;
 
                 if (aktualnyPlan == null)
                     return;
@@ -912,7 +912,7 @@ namespace ProgramDoE
                                     LadujProgressBar("Uzupełnianie ustawień i wyników...");
                                 else LadujProgressBar("Adjusting settings and results...");
 
-                                if (aktualnyPlan.ustawieniaOptymalizacji != null)
+                                if (aktualnyPlan.ustawieniaOptymalizacji.OptymalizacjaZrobiona)
                                 {
                                     //Zmienne i wyniki
                                     WynikiIOptymalizacja();
@@ -2059,7 +2059,7 @@ namespace ProgramDoE
                         if (aktualnyPlan.doswiadczenia.Count > 0)
                         {
                             UzupelnijDataGridView_Wyniki();
-                            if (aktualnyPlan.ustawieniaOptymalizacji != null)
+                            if (aktualnyPlan.ustawieniaOptymalizacji.OptymalizacjaZrobiona)
                             {
                                 double fkryt, fobl;
                                 fkryt = ProgramDoE.Operacje.OperacjeStatystyczne.Fkrytyczne(aktualnyPlan.statystyka.poziomUfnosciPrzyblizeniaFunkcji, aktualnyPlan.lDoswiadczenPlanu(), aktualnyPlan.lDoswiadczenSrodkaPlanu(), aktualnyPlan.lWspolczynnikowRownaniaRegresji(), aktualnyPlan.stopienRownania);

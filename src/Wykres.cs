@@ -210,9 +210,8 @@ namespace ProgramDoE
                 if (plan.zmienne[i].indeks == indeksX)
                 {
                     zmien = i;
-                    // Only the uncoded min/max are used here, whatever czyKodowane is.
-                    rangeX.Min = plan.zmienne[i].minWartosc;
-                    rangeX.Max = plan.zmienne[i].maxWartosc;
+                    rangeX.Min = czyKodowane ? plan.zmienne[i].minWartoscKodowana : plan.zmienne[i].minWartosc;
+                    rangeX.Max = czyKodowane ? plan.zmienne[i].maxWartoscKodowana : plan.zmienne[i].maxWartosc;
                 }
                 rangeZ.Min = 0;
                 rangeZ.Max = 0.0000001;

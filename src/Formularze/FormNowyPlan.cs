@@ -342,9 +342,9 @@ namespace ProgramDoE.Formularze
         {
             if (aktualnyPlan != null)
             {
-                // The counts below cover every entry in the variable list, including entries that
-                // the list view hides, such as the constant term.
-                if (aktualnyPlan.zmienne.Count < 1)
+                // The counts below cover every entry in the variable list, including the constant
+                // term that the list view hides.
+                if (aktualnyPlan.zmienne.Count < 2)
                 {
                     string mess;
                     string capt;
@@ -364,7 +364,7 @@ namespace ProgramDoE.Formularze
                     return;
                 }
 
-                if (aktualnyPlan.zmienne.Count == 1)
+                if (aktualnyPlan.zmienne.Count == 2)
                 {
                     string mess;
                     string capt;

@@ -92,8 +92,7 @@ namespace ProgramDoE.Formularze
         private string Zaokraglij(double wartosc)
         {
             int miejsceDoZaokr = OperacjeForm.MiejscePoPrzecinku(wartosc.ToString("0." + new string('#', 339), CultureInfo.InvariantCulture));
-            // Math.Round przyjmuje najwyżej 15 miejsc.
-            return Math.Round(wartosc, Math.Min(miejsceDoZaokr + 4, 15), MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture);
+            return Math.Round(wartosc, miejsceDoZaokr + 4, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture);
         }
 
         /// <summary>

@@ -147,8 +147,9 @@ namespace ProgramDoE.Operacje
                             }
                         }
                 }
-                // Caps the result at 14 decimal places.
-                if (miejsce > 14) miejsce = 14;
+                // Caps the result at 11 decimal places, so the callers' Math.Round, which adds up to
+                // 4 more, stays within its 15.
+                if (miejsce > 11) miejsce = 11;
                 return miejsce;
             }
 

@@ -1,0 +1,229 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using ProgramDoE.Dane;
+using ProgramDoE.Formularze;
+using Xunit;
+
+namespace ProgramDoE.Tests
+{
+    /// <summary>
+    /// Nowy plan: zmienne dodane oknami okna nowego planu i przebiegi, które z nich powstają.
+    /// </summary>
+    public class PlanTests
+    {
+        static double Wartosc(Doswiadczenie d, string nazwa, bool kodowana = false)
+        {
+            WarunekDoswiadczenia w = d.warunkiZmiennych.First(p => p.zmienna.nazwa == nazwa);
+            return kodowana ? w.wartoscKodowana : w.wartoscNaturalna;
+        }
+
+        /// <summary>
+        /// Zaznacza zmienne na liście okna efektu współdziałania lub zmiennej ułamkowej.
+        /// </summary>
+        static void Zaznacz(Form okno, params string[] nazwy)
+        {
+            okno.Show();
+            CheckedListBox lista = Pomoc.Pole<CheckedListBox>(okno, "checkedListBoxZmienne");
+            foreach (string nazwa in nazwy)
+                lista.SetItemChecked(lista.Items.IndexOf(nazwa), true);
+        }
+
+        static List<string> DodajEfekt(FormNowyPlan nowy, params string[] nazwy)
+        {
+            FormNowyPlan_EfektWspoldzialania_Dodaj efekt = new FormNowyPlan_EfektWspoldzialania_Dodaj(nowy, nowy.aktualnyPlan, nowy.kolory);
+            Zaznacz(efekt, nazwy);
+            List<string> komunikaty = Pomoc.ZKomunikatami(() => Pomoc.Kliknij(efekt, "buttonOK_Click"));
+            efekt.Close();
+            return komunikaty;
+        }
+
+        static List<string> DodajUlamkowa(FormNowyPlan nowy, string nazwa, string min, string max, params string[] generujace)
+        {
+            FormNowyPlan_Zmienna_Ulamkowa_Dodaj ulamkowa = new FormNowyPlan_Zmienna_Ulamkowa_Dodaj(nowy, nowy.aktualnyPlan, nowy.kolory);
+            Zaznacz(ulamkowa, generujace);
+            List<string> komunikaty = Pomoc.Zatwierdz(ulamkowa, nazwa, min, max);
+            ulamkowa.Close();
+            return komunikaty;
+        }
+
+        /// <summary>
+        /// Edycja zmiennej głównej otwarta jak w FormNowyPlan.buttonEditV_Click, z tekstów jej wiersza listy.
+        /// </summary>
+        static void Edytuj(FormNowyPlan nowy, string nazwa, string min, string max)
+        {
+            ListViewItem wiersz = Pomoc.Pole<ListView>(nowy, "listViewVar").Items.Cast<ListViewItem>().First(p => p.Text == nazwa);
+            int id = nowy.aktualnyPlan.zmienne.Find(p => p.nazwa == nazwa).indeks;
+            Pomoc.Zatwierdz(new FormNowyPlan_Zmienna_Edytuj(nowy, nowy.aktualnyPlan, id, wiersz.SubItems[0].Text, wiersz.SubItems[1].Text, wiersz.SubItems[2].Text, nowy.kolory), nazwa, min, max);
+        }
+
+        [Fact]
+        public void FactorialPlanRunsAreRangeEndsThenCentres()
+        {
+            FormMain okno = Pomoc.OknoGlowne("pl-PL");
+            PlanEksperymentow plan = Pomoc.NowyPlan(okno, 0, "A", "10", "20", "B", "1", "5", "C", "0", "100");
+            DataGridView siatka = Pomoc.Pole<DataGridView>(okno, "dataGridViewData");
+
+            List<string> przebiegi = Enumerable.Range(0, plan.doswiadczenia.Count)
+                .Select(i => string.Join(" ", Enumerable.Range(1, 3).Select(j => Convert.ToDouble(siatka[j, i].Value)))).ToList();
+            List<string> rogi = (from a in new[] { 10, 20 } from b in new[] { 1, 5 } from c in new[] { 0, 100 } select a + " " + b + " " + c).ToList();
+            Assert.Equal(11, przebiegi.Count);
+            Assert.Equal(rogi.OrderBy(p => p), przebiegi.Take(8).OrderBy(p => p));
+            Assert.All(przebiegi.Skip(8), p => Assert.Equal("15 3 50", p));
+            okno.Close();
+        }
+
+        [Fact]
+        public void InteractionColumnIsProductOfNaturalValues()
+        {
+            FormMain okno = Pomoc.OknoGlowne("en-US");
+            FormNowyPlan nowy = Pomoc.OknoNowegoPlanu(okno);
+            Pomoc.DodajZmienna(nowy, "A", "10", "20");
+            Pomoc.DodajZmienna(nowy, "B", "1", "5");
+            Pomoc.DodajZmienna(nowy, "C", "0", "100");
+            DodajEfekt(nowy, "A", "B");
+            Pomoc.Generuj(nowy);
+
+            PlanEksperymentow plan = Pomoc.Plan(okno);
+            DataGridView siatka = Pomoc.Pole<DataGridView>(okno, "dataGridViewData");
+            int kolumna = plan.zmienne.FindIndex(p => p.efektWspoldzialania);
+            Assert.Equal("ab", siatka.Columns[kolumna].HeaderText);
+            for (int i = 0; i < plan.doswiadczenia.Count; i++)
+                Assert.Equal(Wartosc(plan.doswiadczenia[i], "A") * Wartosc(plan.doswiadczenia[i], "B"), Convert.ToDouble(siatka[kolumna, i].Value), 6);
+            okno.Close();
+        }
+
+        [Fact]
+        public void FractionalVariableFollowsProductOfItsGenerators()
+        {
+            FormMain okno = Pomoc.OknoGlowne("pl-PL");
+            FormNowyPlan nowy = Pomoc.OknoNowegoPlanu(okno);
+            Pomoc.DodajZmienna(nowy, "A", "10", "20");
+            Pomoc.DodajZmienna(nowy, "B", "1", "5");
+            Pomoc.DodajZmienna(nowy, "C", "0", "100");
+            DodajUlamkowa(nowy, "D", "0", "1", "A", "B", "C");
+            Pomoc.Generuj(nowy);
+
+            PlanEksperymentow plan = Pomoc.Plan(okno);
+            Assert.Equal(8, plan.doswiadczenia.Count(d => !d.srodekPlanu));
+            Assert.Equal(3, plan.doswiadczenia.Count(d => d.srodekPlanu));
+            foreach (Doswiadczenie d in plan.doswiadczenia)
+            {
+                double abc = Wartosc(d, "A", true) * Wartosc(d, "B", true) * Wartosc(d, "C", true);
+                Assert.Equal(d.srodekPlanu ? 0.5 : (abc > 0 ? 1 : 0), Wartosc(d, "D"), 6);
+            }
+            okno.Close();
+        }
+
+        [Fact]
+        public void EditedVariablesGiveNewValuesAndColumnsKeepTheirHeaders()
+        {
+            FormMain okno = Pomoc.OknoGlowne("en-US");
+            FormNowyPlan nowy = Pomoc.OknoNowegoPlanu(okno);
+            Pomoc.DodajZmienna(nowy, "A", "10", "20");
+            Pomoc.DodajZmienna(nowy, "B", "1", "5");
+            DodajEfekt(nowy, "A", "B");
+            Pomoc.DodajZmienna(nowy, "C", "0", "100");
+            Edytuj(nowy, "A", "30", "40");
+            Edytuj(nowy, "B", "2", "6");
+            Pomoc.Generuj(nowy);
+
+            PlanEksperymentow plan = Pomoc.Plan(okno);
+            DataGridView siatka = Pomoc.Pole<DataGridView>(okno, "dataGridViewData");
+            for (int j = 1; j < plan.zmienne.Count; j++)
+            {
+                Assert.Equal(plan.zmienne[j].znak, siatka.Columns[j].HeaderText);
+                Assert.All(plan.doswiadczenia, d => Assert.Same(plan.zmienne[j], d.warunkiZmiennych[j].zmienna));
+            }
+            Assert.Equal(new double[] { 2, 4, 6 }, plan.doswiadczenia.Select(d => Wartosc(d, "B")).Distinct().OrderBy(x => x));
+            Assert.All(plan.doswiadczenia, d => Assert.Equal(Wartosc(d, "A") * Wartosc(d, "B"), Wartosc(d, "A × B"), 6));
+            Assert.Contains(plan.doswiadczenia, d => Wartosc(d, "A × B") == 240);
+            okno.Close();
+        }
+
+        [Fact]
+        public void RotatablePlanHasSquaresAndStarPointsAtRootTwo()
+        {
+            FormMain okno = Pomoc.OknoGlowne("pl-PL");
+            PlanEksperymentow plan = Pomoc.NowyPlan(okno, 1, "A", "10", "20", "B", "1", "5");
+
+            Assert.Contains(plan.zmienne, p => p.znak == "aa" && p.potega == 2);
+            Assert.Contains(plan.zmienne, p => p.znak == "bb" && p.potega == 2);
+            List<Doswiadczenie> gwiezdne = plan.doswiadczenia.FindAll(d => d.punktGwiezdny);
+            Assert.Equal(4, gwiezdne.Count);
+            foreach (string z in new[] { "A", "B" })
+            {
+                List<double> ramie = gwiezdne.Select(d => Wartosc(d, z, true)).Where(x => x != 0).OrderBy(x => x).ToList();
+                Assert.Equal(2, ramie.Count);
+                Assert.Equal(-1.414, ramie[0], 3);
+                Assert.Equal(1.414, ramie[1], 3);
+            }
+            okno.Close();
+        }
+
+        [Fact]
+        public void BoxBehnkenRunsHaveOneVariableAtCentre()
+        {
+            FormMain okno = Pomoc.OknoGlowne("en-US");
+            PlanEksperymentow plan = Pomoc.NowyPlan(okno, 2, "A", "10", "20", "B", "1", "5", "C", "0", "100");
+
+            Assert.Equal(12, plan.doswiadczenia.Count(d => !d.srodekPlanu));
+            Assert.Equal(3, plan.doswiadczenia.Count(d => d.srodekPlanu));
+            Assert.All(plan.doswiadczenia.Where(d => !d.srodekPlanu), d =>
+                Assert.Single(new[] { "A", "B", "C" }, z => Wartosc(d, z, true) == 0));
+            okno.Close();
+        }
+
+        [Fact]
+        public void RangeTakesCommaOrDotButLetterGetsMessageInBothLanguages()
+        {
+            foreach (string kultura in new[] { "pl-PL", "en-US" })
+            {
+                FormMain okno = Pomoc.OknoGlowne(kultura);
+                FormNowyPlan nowy = Pomoc.OknoNowegoPlanu(okno);
+                FormNowyPlan_Zmienna_Dodaj dodaj = new FormNowyPlan_Zmienna_Dodaj(nowy, nowy.aktualnyPlan, nowy.kolory);
+                // Litera raz w minimum, raz w maksimum.
+                List<string> komunikaty = kultura == "pl-PL" ? Pomoc.Zatwierdz(dodaj, "A", "1a", "5") : Pomoc.Zatwierdz(dodaj, "A", "1", "5a");
+                dodaj.Close();
+
+                Assert.Equal(new[] { kultura == "pl-PL" ? "Nieprawidłowy format liczby!\nSpróbuj ponownie." : "Wrong number format!\nTry again." }, komunikaty);
+                Assert.Single(nowy.aktualnyPlan.zmienne);
+                Assert.Empty(Pomoc.Pole<ListView>(nowy, "listViewVar").Items);
+
+                Assert.Empty(Pomoc.DodajZmienna(nowy, "A", "0,5", "2.5"));
+                Assert.Equal(0.5, nowy.aktualnyPlan.zmienne[1].minWartosc);
+                Assert.Equal(2.5, nowy.aktualnyPlan.zmienne[1].maxWartosc);
+                nowy.Close();
+                okno.Close();
+            }
+        }
+
+        [Fact]
+        public void DialogsRefuseTooFewVariablesOrTooManyTerms()
+        {
+            FormMain okno = Pomoc.OknoGlowne("pl-PL");
+            FormNowyPlan pusty = Pomoc.OknoNowegoPlanu(okno);
+            Assert.Contains(Pomoc.Generuj(pusty), k => k.StartsWith("Nie dodano żadnej zmiennej!"));
+            Pomoc.DodajZmienna(pusty, "A", "10", "20");
+            Assert.Contains(Pomoc.Generuj(pusty), k => k.StartsWith("Dodano jedynie jedną zmienną!"));
+            Assert.Empty(pusty.aktualnyPlan.doswiadczenia);
+            pusty.Close();
+
+            FormNowyPlan nowy = Pomoc.OknoNowegoPlanu(okno);
+            Pomoc.DodajZmienna(nowy, "A", "10", "20");
+            Pomoc.DodajZmienna(nowy, "B", "1", "5");
+            Assert.Equal(new[] { "Zaznacz co najmniej dwie zmienne!" }, DodajEfekt(nowy, "A"));
+            Assert.Equal(new[] { "Zaznacz co najmniej dwie zmienne!" }, DodajUlamkowa(nowy, "D", "0", "1", "A"));
+            Assert.Equal(3, nowy.aktualnyPlan.zmienne.Count);
+
+            // 2² runs cannot fit the constant, A, B and A×B.
+            DodajEfekt(nowy, "A", "B");
+            List<string> komunikaty = Pomoc.Generuj(nowy);
+            Assert.Contains(komunikaty, k => k.StartsWith("Zbyt duża liczba zmiennych"));
+            Assert.Empty(nowy.aktualnyPlan.doswiadczenia);
+            nowy.Close();
+            okno.Close();
+        }
+    }
+}
