@@ -111,8 +111,10 @@ namespace ProgramDoE.Formularze
                 }
             }
 
-            // Odświeża też listę formularza planu; człony kwadratowe biorą nowy zakres.
+            // Odświeża też listę formularza planu; człony kwadratowe biorą nowy zakres, a przyciski
+            // zmiennej ułamkowej i efektu współdziałania liczbę zmiennych głównych.
             formNowyPlan.UstawZmienneDoPlanu();
+            formNowyPlan.UstawOdpowiedniePrzyciski();
             this.Close();
         }
 
