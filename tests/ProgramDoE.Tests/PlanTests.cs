@@ -212,7 +212,10 @@ namespace ProgramDoE.Tests
 
             FormNowyPlan nowy = Pomoc.OknoNowegoPlanu(okno);
             Pomoc.DodajZmienna(nowy, "A", "10", "20");
+            Assert.False(Pomoc.Pole<Button>(nowy, "buttonAddEff").Enabled);
             Pomoc.DodajZmienna(nowy, "B", "1", "5");
+            Assert.True(Pomoc.Pole<Button>(nowy, "buttonAddEff").Enabled);
+            Assert.True(Pomoc.Pole<Button>(nowy, "buttonAddVFrac").Enabled);
             Assert.Equal(new[] { "Zaznacz co najmniej dwie zmienne!" }, DodajEfekt(nowy, "A"));
             Assert.Equal(new[] { "Zaznacz co najmniej dwie zmienne!" }, DodajUlamkowa(nowy, "D", "0", "1", "A"));
             Assert.Equal(3, nowy.aktualnyPlan.zmienne.Count);
