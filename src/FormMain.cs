@@ -912,7 +912,7 @@ namespace ProgramDoE
                                     LadujProgressBar("Uzupełnianie ustawień i wyników...");
                                 else LadujProgressBar("Adjusting settings and results...");
 
-                                if (aktualnyPlan.ustawieniaOptymalizacji.OptymalizacjaZrobiona)
+                                if (aktualnyPlan.ustawieniaOptymalizacji != null)
                                 {
                                     //Zmienne i wyniki
                                     WynikiIOptymalizacja();
