@@ -344,6 +344,7 @@ namespace ProgramDoE
                 }
                 dataGridViewData[0, i].Style.BackColor = Color.FromArgb(153, 138, 124);
             }
+            dataGridViewData.AutoResizeColumns();
 
             
             typZmiennychToolStripMenuItem.Enabled = true;
@@ -387,6 +388,7 @@ namespace ProgramDoE
             {
                 kolumna.SortMode = DataGridViewColumnSortMode.NotSortable;
             }
+            dataGridViewData.AutoResizeColumns();
         }
         public void DostosujComboBoxyWykresu(ProgramDoE.Dane.Zmienna zmienna1, ProgramDoE.Dane.Zmienna zmienna2, bool nowyProces) //dla true nowyProces jest to wykres pustego stanu
         { 
@@ -1479,7 +1481,7 @@ namespace ProgramDoE
             aktualnyPlan.WartosciOptymalne_Str(true);
             aktualnyPlan.ustawieniaOptymalizacji.OptymalizacjaZrobiona = true;
 
-            zmienneistotneWyk = aktualnyPlan.ZmienneIstotne();
+            zmienneistotneWyk = aktualnyPlan.zmienne.FindAll(p => p.indeks == 0 || p.istotna && (p.glowna || p.ulamkowa));
 
             //progressbar i status
             if (System.Threading.Thread.CurrentThread.CurrentCulture.Name == "pl-PL")
@@ -2020,6 +2022,7 @@ namespace ProgramDoE
                 InitializeComponent();
 
                 ZaladujKomponenty();
+                DostosujKolory();
             }
         }
         private void englishToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -2038,6 +2041,7 @@ namespace ProgramDoE
                 InitializeComponent();
 
                 ZaladujKomponenty();
+                DostosujKolory();
             }
         }
 
@@ -2067,7 +2071,7 @@ namespace ProgramDoE
                                 WypelnijRownanieFunkcji();
                                 UzupelnijFormPoOptymalizacji(fkryt, fobl);
 
-                                List<ProgramDoE.Dane.Zmienna> zmienneIstotneWyk = aktualnyPlan.ZmienneIstotne();
+                                List<ProgramDoE.Dane.Zmienna> zmienneIstotneWyk = aktualnyPlan.zmienne.FindAll(p => p.indeks == 0 || p.istotna && (p.glowna || p.ulamkowa));
 
                                 if (zmienneIstotneWyk.Count > 2)
                                 {

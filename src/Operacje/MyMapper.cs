@@ -86,7 +86,7 @@ namespace ProgramDoE.Operacje
                     }
                     skladAlfa += skladBeta * wartosc;
                 }
-                else if(zmienna.zmienneWspoldzialajace.Count > 0)
+                else if(!zmienna.ulamkowa && zmienna.zmienneWspoldzialajace.Count > 0)
                 {
                     if(zmienna.zmienneWspoldzialajace[0].indeks == indeksX_)
                     {

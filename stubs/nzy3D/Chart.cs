@@ -1,6 +1,7 @@
 // Stand-in for part of nzy3D, the 3D chart library (a C# port of jzy3d) that is not served by NuGet:
-// the chart, its scene and axis layout, and the camera controllers. There is no camera movement, so
-// the controllers only record whether they were started.
+// the chart, its scene and axis layout, and the camera controllers. There is no camera movement:
+// starting the camera thread repaints its renderer (as the real one's next frame shows a changed
+// layout), and the controllers record whether they were started.
 using System.Collections.Generic;
 using System.Drawing;
 using nzy3D.Chart.Controllers;
@@ -82,8 +83,11 @@ namespace nzy3D.Chart.Controllers
 {
     public abstract class AbstractCameraController
     {
+        protected Renderer3D listener;
+
         public void addControllerEventListener(Renderer3D listener)
         {
+            this.listener = listener;
         }
     }
 }
@@ -107,6 +111,7 @@ namespace nzy3D.Chart.Controllers.Thread.Camera
         public void Start()
         {
             running = true;
+            listener?.Invalidate();
         }
 
         public void StopT()

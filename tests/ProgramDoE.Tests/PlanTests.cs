@@ -20,35 +20,6 @@ namespace ProgramDoE.Tests
         }
 
         /// <summary>
-        /// Zaznacza zmienne na liście okna efektu współdziałania lub zmiennej ułamkowej.
-        /// </summary>
-        static void Zaznacz(Form okno, params string[] nazwy)
-        {
-            okno.Show();
-            CheckedListBox lista = Pomoc.Pole<CheckedListBox>(okno, "checkedListBoxZmienne");
-            foreach (string nazwa in nazwy)
-                lista.SetItemChecked(lista.Items.IndexOf(nazwa), true);
-        }
-
-        static List<string> DodajEfekt(FormNowyPlan nowy, params string[] nazwy)
-        {
-            FormNowyPlan_EfektWspoldzialania_Dodaj efekt = new FormNowyPlan_EfektWspoldzialania_Dodaj(nowy, nowy.aktualnyPlan, nowy.kolory);
-            Zaznacz(efekt, nazwy);
-            List<string> komunikaty = Pomoc.ZKomunikatami(() => Pomoc.Kliknij(efekt, "buttonOK_Click"));
-            efekt.Close();
-            return komunikaty;
-        }
-
-        static List<string> DodajUlamkowa(FormNowyPlan nowy, string nazwa, string min, string max, params string[] generujace)
-        {
-            FormNowyPlan_Zmienna_Ulamkowa_Dodaj ulamkowa = new FormNowyPlan_Zmienna_Ulamkowa_Dodaj(nowy, nowy.aktualnyPlan, nowy.kolory);
-            Zaznacz(ulamkowa, generujace);
-            List<string> komunikaty = Pomoc.Zatwierdz(ulamkowa, nazwa, min, max);
-            ulamkowa.Close();
-            return komunikaty;
-        }
-
-        /// <summary>
         /// Edycja zmiennej głównej otwarta jak w FormNowyPlan.buttonEditV_Click, z tekstów jej wiersza listy.
         /// </summary>
         static void Edytuj(FormNowyPlan nowy, string nazwa, string min, string max)
@@ -71,6 +42,7 @@ namespace ProgramDoE.Tests
             Assert.Equal(11, przebiegi.Count);
             Assert.Equal(rogi.OrderBy(p => p), przebiegi.Take(8).OrderBy(p => p));
             Assert.All(przebiegi.Skip(8), p => Assert.Equal("15 3 50", p));
+            Pomoc.WartosciWidoczne(siatka);
             okno.Close();
         }
 
@@ -82,7 +54,7 @@ namespace ProgramDoE.Tests
             Pomoc.DodajZmienna(nowy, "A", "10", "20");
             Pomoc.DodajZmienna(nowy, "B", "1", "5");
             Pomoc.DodajZmienna(nowy, "C", "0", "100");
-            DodajEfekt(nowy, "A", "B");
+            Pomoc.DodajEfekt(nowy, "A", "B");
             Pomoc.Generuj(nowy);
 
             PlanEksperymentow plan = Pomoc.Plan(okno);
@@ -102,7 +74,7 @@ namespace ProgramDoE.Tests
             Pomoc.DodajZmienna(nowy, "A", "10", "20");
             Pomoc.DodajZmienna(nowy, "B", "1", "5");
             Pomoc.DodajZmienna(nowy, "C", "0", "100");
-            DodajUlamkowa(nowy, "D", "0", "1", "A", "B", "C");
+            Pomoc.DodajUlamkowa(nowy, "D", "0", "1", "A", "B", "C");
             Pomoc.Generuj(nowy);
 
             PlanEksperymentow plan = Pomoc.Plan(okno);
@@ -123,7 +95,7 @@ namespace ProgramDoE.Tests
             FormNowyPlan nowy = Pomoc.OknoNowegoPlanu(okno);
             Pomoc.DodajZmienna(nowy, "A", "10", "20");
             Pomoc.DodajZmienna(nowy, "B", "1", "5");
-            DodajEfekt(nowy, "A", "B");
+            Pomoc.DodajEfekt(nowy, "A", "B");
             Pomoc.DodajZmienna(nowy, "C", "0", "100");
             Edytuj(nowy, "A", "30", "40");
             Edytuj(nowy, "B", "2", "6");
@@ -216,12 +188,12 @@ namespace ProgramDoE.Tests
             Pomoc.DodajZmienna(nowy, "B", "1", "5");
             Assert.True(Pomoc.Pole<Button>(nowy, "buttonAddEff").Enabled);
             Assert.True(Pomoc.Pole<Button>(nowy, "buttonAddVFrac").Enabled);
-            Assert.Equal(new[] { "Zaznacz co najmniej dwie zmienne!" }, DodajEfekt(nowy, "A"));
-            Assert.Equal(new[] { "Zaznacz co najmniej dwie zmienne!" }, DodajUlamkowa(nowy, "D", "0", "1", "A"));
+            Assert.Equal(new[] { "Zaznacz co najmniej dwie zmienne!" }, Pomoc.DodajEfekt(nowy, "A"));
+            Assert.Equal(new[] { "Zaznacz co najmniej dwie zmienne!" }, Pomoc.DodajUlamkowa(nowy, "D", "0", "1", "A"));
             Assert.Equal(3, nowy.aktualnyPlan.zmienne.Count);
 
             // 2² runs cannot fit the constant, A, B and A×B.
-            DodajEfekt(nowy, "A", "B");
+            Pomoc.DodajEfekt(nowy, "A", "B");
             List<string> komunikaty = Pomoc.Generuj(nowy);
             Assert.Contains(komunikaty, k => k.StartsWith("Zbyt duża liczba zmiennych"));
             Assert.Empty(nowy.aktualnyPlan.doswiadczenia);

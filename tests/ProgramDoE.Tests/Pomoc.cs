@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -139,6 +140,48 @@ namespace ProgramDoE.Tests
         public static List<string> Generuj(FormNowyPlan nowy)
         {
             return ZKomunikatami(() => Kliknij(nowy, "buttonOK_Click"));
+        }
+
+        /// <summary>
+        /// Każda komórka siatki mieści swoją wartość; pod Mono komórka niższa od wiersza tekstu i 4 px
+        /// nie pokazuje jej wcale.
+        /// </summary>
+        public static void WartosciWidoczne(DataGridView siatka)
+        {
+            foreach (DataGridViewCell komorka in siatka.Rows.Cast<DataGridViewRow>().SelectMany(w => w.Cells.Cast<DataGridViewCell>()))
+            {
+                Size tekst = TextRenderer.MeasureText(komorka.FormattedValue.ToString(), komorka.InheritedStyle.Font);
+                Xunit.Assert.True(tekst.Width <= komorka.Size.Width && tekst.Height + 4 <= komorka.Size.Height, komorka.FormattedValue + " " + komorka.Size);
+            }
+        }
+
+        /// <summary>
+        /// Zaznacza zmienne na liście okna efektu współdziałania lub zmiennej ułamkowej.
+        /// </summary>
+        static void Zaznacz(Form okno, params string[] nazwy)
+        {
+            okno.Show();
+            CheckedListBox lista = Pole<CheckedListBox>(okno, "checkedListBoxZmienne");
+            foreach (string nazwa in nazwy)
+                lista.SetItemChecked(lista.Items.IndexOf(nazwa), true);
+        }
+
+        public static List<string> DodajEfekt(FormNowyPlan nowy, params string[] nazwy)
+        {
+            FormNowyPlan_EfektWspoldzialania_Dodaj efekt = new FormNowyPlan_EfektWspoldzialania_Dodaj(nowy, nowy.aktualnyPlan, nowy.kolory);
+            Zaznacz(efekt, nazwy);
+            List<string> komunikaty = ZKomunikatami(() => Kliknij(efekt, "buttonOK_Click"));
+            efekt.Close();
+            return komunikaty;
+        }
+
+        public static List<string> DodajUlamkowa(FormNowyPlan nowy, string nazwa, string min, string max, params string[] generujace)
+        {
+            FormNowyPlan_Zmienna_Ulamkowa_Dodaj ulamkowa = new FormNowyPlan_Zmienna_Ulamkowa_Dodaj(nowy, nowy.aktualnyPlan, nowy.kolory);
+            Zaznacz(ulamkowa, generujace);
+            List<string> komunikaty = Zatwierdz(ulamkowa, nazwa, min, max);
+            ulamkowa.Close();
+            return komunikaty;
         }
     }
 }

@@ -30,8 +30,8 @@ namespace ProgramDoE.Tests
         }
 
         /// <summary>
-        /// Wpisuje w siatkę wyniki y(kodowane wartości zmiennych głównych), w środku planu z
-        /// rozrzutem -0.5, 0, 0.5, i naciska Pokaż wyniki.
+        /// Wpisuje w siatkę, jak użytkownik, wyniki y(kodowane wartości zmiennych głównych), w środku
+        /// planu z rozrzutem -0.5, 0, 0.5, i naciska Pokaż wyniki.
         /// </summary>
         static void PokazWyniki(FormMain okno, Func<double[], double> y)
         {
@@ -43,7 +43,10 @@ namespace ProgramDoE.Tests
                 double wynik = y(plan.doswiadczenia[i].warunkiZmiennych.Where(w => w.zmienna.glowna).Select(w => w.wartoscKodowana).ToArray());
                 if (plan.doswiadczenia[i].srodekPlanu)
                     wynik += 0.5 * (srodek++ % 3 - 1);
-                dane[0, i].Value = wynik.ToString(CultureInfo.InvariantCulture);
+                dane.CurrentCell = dane[0, i];
+                dane.BeginEdit(true);
+                dane.EditingControl.Text = wynik.ToString(CultureInfo.InvariantCulture);
+                dane.EndEdit();
             }
             Pomoc.ZKomunikatami(() => Pomoc.Kliknij(okno, "buttonShowResults_Click"));
         }
@@ -194,11 +197,7 @@ namespace ProgramDoE.Tests
             Pomoc.DodajZmienna(nowy, "A", "10", "20");
             Pomoc.DodajZmienna(nowy, "B", "1", "5");
             Pomoc.DodajZmienna(nowy, "C", "0", "4");
-            FormNowyPlan_EfektWspoldzialania_Dodaj efekt = new FormNowyPlan_EfektWspoldzialania_Dodaj(nowy, nowy.aktualnyPlan, nowy.kolory);
-            efekt.Show();
-            Pomoc.Pole<CheckedListBox>(efekt, "checkedListBoxZmienne").SetItemChecked(0, true);
-            Pomoc.Pole<CheckedListBox>(efekt, "checkedListBoxZmienne").SetItemChecked(1, true);
-            Pomoc.Kliknij(efekt, "buttonOK_Click");
+            Pomoc.DodajEfekt(nowy, "A", "B");
             Pomoc.Generuj(nowy);
             PokazWyniki(okno, x => 50 + 10 * x[0] - 4 * x[1] + 2 * x[2] + 3 * x[0] * x[1]);
 
@@ -246,6 +245,56 @@ namespace ProgramDoE.Tests
             okno.Close();
         }
 
+        [Fact]
+        public void FractionalVariableRisesAlongItsOwnAxisAndLeavesTheOthersAlone()
+        {
+            FormMain okno = Pomoc.OknoGlowne("en-US");
+            FormNowyPlan nowy = Pomoc.OknoNowegoPlanu(okno);
+            Pomoc.Pole<ComboBox>(nowy, "comboBoxPlan").SelectedIndex = 0;
+            Pomoc.DodajZmienna(nowy, "Temp", "10", "20");
+            Pomoc.DodajZmienna(nowy, "Hours", "1", "6");
+            Pomoc.DodajZmienna(nowy, "Press", "0", "100");
+            Pomoc.DodajUlamkowa(nowy, "Speed", "2", "8", "Temp", "Hours", "Press");
+            Pomoc.DodajEfekt(nowy, "Temp", "Hours");
+            Pomoc.Generuj(nowy);
+            // Speed = Temp·Hours·Press w jednostkach kodowanych; wyniki wpisane drugi raz przy
+            // wartościach kodowanych.
+            Func<double[], double> y = x => 61.25 - 8 * x[0] - 4.75 * x[1] - 1.75 * x[2] + 0.5 * x[0] * x[1] * x[2] + 1.5 * x[0] * x[1];
+            PokazWyniki(okno, y);
+            Pomoc.Kliknij(okno, "kodowaneToolStripMenuItem1_Click_1");
+            PokazWyniki(okno, y);
+
+            // Speed w zerze: 61.25 ± 8 ± 4.75 + 1.5ab.
+            Shape powierzchnia = Powierzchnia(okno);
+            Assert.Equal(50, powierzchnia.Bounds.zmin, 6);
+            Assert.Equal(75.5, powierzchnia.Bounds.zmax, 6);
+
+            Pomoc.Pole<ComboBox>(okno, "comboBoxZmienna1").SelectedItem = "Speed";
+            powierzchnia = Powierzchnia(okno);
+            Assert.Equal(-1, powierzchnia.x[0]);
+            Assert.Equal(1.0, powierzchnia.z[26, 0] - powierzchnia.z[0, 0], 6);
+            // Siatka, zwężona przy wpisywaniu wartości kodowanych, znów mieści naturalne.
+            Pomoc.Kliknij(okno, "naturalneToolStripMenuItem1_Click_1");
+            Pomoc.WartosciWidoczne(Pomoc.Pole<DataGridView>(okno, "dataGridViewData"));
+            okno.Close();
+        }
+
+        [Fact]
+        public void ChartAxesAreSignificantVariablesNotTheirSquares()
+        {
+            // Istotne tylko Temp i Temp²: krzywa nad Temp.
+            FormMain okno = Pomoc.OknoGlowne("pl-PL");
+            Pomoc.NowyPlan(okno, 2, "Temp", "100", "200", "Czas", "1", "3", "Cisn", "0", "10");
+            PokazWyniki(okno, x => 50 + 10 * x[0] - 6 * x[0] * x[0]);
+
+            Shape krzywa = Powierzchnia(okno);
+            Assert.Equal(2, krzywa.y.Length);
+            Assert.Equal(100, krzywa.x[0]);
+            Assert.Equal(34, krzywa.Bounds.zmin, 6);
+            Assert.Equal("Temp", Pomoc.Pole<ComboBox>(okno, "comboBoxZmienna1").Text);
+            okno.Close();
+        }
+
         /// <summary>
         /// Wykres, który pokazuje obszar wykresu okna głównego.
         /// </summary>
@@ -279,7 +328,7 @@ namespace ProgramDoE.Tests
         }
 
         [Fact]
-        public void EnglishMenuRebuildsTheWindowInEnglishAndKeepsThePlan()
+        public void EnglishMenuRebuildsTheWindowInEnglishKeepingThePlanAndTheLightStyle()
         {
             Properties.Settings.Default.Reload();
             string jezyk = Properties.Settings.Default.Lang, styl = Properties.Settings.Default.Style;
@@ -288,6 +337,7 @@ namespace ProgramDoE.Tests
                 // Plan jeszcze bez wyników.
                 FormMain okno = Pomoc.OknoGlowne("pl-PL");
                 PlanEksperymentow plan = Pomoc.NowyPlan(okno, 0, "A", "10", "20", "B", "1", "5");
+                Pomoc.Kliknij(okno, "jasnyToolStripMenuItem_Click");
 
                 Pomoc.Kliknij(okno, "englishToolStripMenuItem1_Click");
                 Assert.Equal("en-US", Thread.CurrentThread.CurrentUICulture.Name);
@@ -297,6 +347,10 @@ namespace ProgramDoE.Tests
                 Assert.Same(plan, Pomoc.Plan(okno));
                 Assert.Equal(7, Pomoc.Pole<DataGridView>(okno, "dataGridViewData").Rows.Count);
                 Assert.Equal(3, Pomoc.Pole<ListView>(okno, "listViewZmienne").Items.Count);
+                Kolory jasne = new Kolory(false);
+                Assert.Equal(jasne.glowny, okno.BackColor);
+                Assert.Equal(jasne.glowny, Pomoc.Pole<DataGridView>(okno, "dataGridViewData").BackgroundColor);
+                Assert.Equal(jasne.button, Pomoc.Pole<Button>(okno, "buttonShowResults").BackColor);
                 okno.Close();
             }
             finally
