@@ -885,7 +885,16 @@ namespace ProgramDoE
                 sciezkaPliku = OpenFileDialog.FileName;
 
                 WyczyscForm(nowyPlan: true);
-                WczytajPlik(sciezkaPliku);
+                // A file with no plan line, or one that cannot be read, leaves no plan.
+                aktualnyPlan = null;
+                try
+                {
+                    WczytajPlik(sciezkaPliku);
+                }
+                catch (Exception)
+                {
+                    aktualnyPlan = null;
+                }
 
                 if (aktualnyPlan != null)
                 {
@@ -1064,14 +1073,22 @@ namespace ProgramDoE
         {
             WynikiIOptymalizacja();
         }
-        private void PobieranieWynikowZGridView()
+        private bool PobieranieWynikowZGridView()
         {
             double res;
             for (int i = 0; i < aktualnyPlan.doswiadczenia.Count; i++)
             {
-                res = Convert.ToDouble(dataGridViewData[0, i].Value.ToString().Replace("\r", "").Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
+                if (!double.TryParse(Convert.ToString(dataGridViewData[0, i].Value, System.Globalization.CultureInfo.InvariantCulture).Replace("\r", "").Replace(",", "."), System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out res))
+                {
+                    if (System.Threading.Thread.CurrentThread.CurrentCulture.Name == "pl-PL")
+                        MessageBox.Show("Nieprawidłowy format liczby!\nSpróbuj ponownie.", caption: "Błąd", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    else
+                        MessageBox.Show("Wrong number format!\nTry again.", caption: "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return false;
+                }
                 aktualnyPlan.doswiadczenia[i].wynik = res;
             }
+            return true;
         }
 
         //Formatki
@@ -1244,6 +1261,8 @@ namespace ProgramDoE
         }
         private void textBoxWynik_TextChanged(object sender, EventArgs e)
         {
+            if (wylaczEventy)
+                return;
             aktualnyPlan.wartoscOptymalizowana = textBoxWynik.Text;
             UstawNazwyOsi(aktualnyPlan.wartoscOptymalizowana, "y", checkBoxOznY.Checked, checkBoxNazwaY.Checked);
         }       
@@ -1449,7 +1468,12 @@ namespace ProgramDoE
                 LadujProgressBar("Zatwierdzanie wyników...");
             else LadujProgressBar("Checking results...");
 
-            PobieranieWynikowZGridView();
+            if (!PobieranieWynikowZGridView())
+            {
+                toolStripStatusLabel1.Text = "";
+                wykres2.Refresh();
+                return;
+            }
 
             //progressbar i status
             if (System.Threading.Thread.CurrentThread.CurrentCulture.Name == "pl-PL")
@@ -1597,6 +1621,7 @@ namespace ProgramDoE
             czy_kodowane = false;
             wylaczEventy = true;
             ZmienTypZmiennych_Form();
+            wylaczEventy = true;
 
             if (nowyPlan)
                 aktualnyPlan = new ProgramDoE.Dane.PlanEksperymentow("");
@@ -1982,10 +2007,13 @@ namespace ProgramDoE
                 ProgramDoE.Properties.Settings.Default.Lang = "POL";
                 ProgramDoE.Properties.Settings.Default.Save();
                             
+                foreach (Control kontrolka in this.Controls.Cast<Control>().ToList())
+                    kontrolka.Dispose();
                 this.Controls.Clear();
                 InitializeComponent();            
                 
                 ZaladujKomponenty();
+                DostosujKolory();
             }
         }
         private void englishToolStripMenuItem_Click(object sender, EventArgs e)
@@ -2000,10 +2028,13 @@ namespace ProgramDoE
                 ProgramDoE.Properties.Settings.Default.Lang = "ENG";
                 ProgramDoE.Properties.Settings.Default.Save();
 
+                foreach (Control kontrolka in this.Controls.Cast<Control>().ToList())
+                    kontrolka.Dispose();
                 this.Controls.Clear();
                 InitializeComponent();
 
                 ZaladujKomponenty();
+                DostosujKolory();
             }
         }
         private void polskiToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -2018,6 +2049,8 @@ namespace ProgramDoE
                 ProgramDoE.Properties.Settings.Default.Lang = "POL";
                 ProgramDoE.Properties.Settings.Default.Save();
 
+                foreach (Control kontrolka in this.Controls.Cast<Control>().ToList())
+                    kontrolka.Dispose();
                 this.Controls.Clear();
                 InitializeComponent();
 
@@ -2037,6 +2070,8 @@ namespace ProgramDoE
                 ProgramDoE.Properties.Settings.Default.Lang = "ENG";
                 ProgramDoE.Properties.Settings.Default.Save();
 
+                foreach (Control kontrolka in this.Controls.Cast<Control>().ToList())
+                    kontrolka.Dispose();
                 this.Controls.Clear();
                 InitializeComponent();
 

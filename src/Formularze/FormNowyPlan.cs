@@ -228,6 +228,10 @@ namespace ProgramDoE.Formularze
             
             else if (comboBoxPlan.Text == "Plan czynnikowy całkowity lub ułamkowy" || comboBoxPlan.Text == "Rotatabilny plan kompozycyjny 2 stopnia" || comboBoxPlan.Text == "Ortogonalny plan kompozycyjny 2 stopnia" || comboBoxPlan.Text == "Factorial or fractional factorial design" || comboBoxPlan.Text == "Rotatable composite design" || comboBoxPlan.Text == "Orthogonal composite design")
             {
+                comboBoxMidPlan.Enabled = true;
+                labelMidPlan.Enabled = true;
+
+                checkBoxPB.Visible = false;
                 buttonAddVFrac.Visible = true;
 
 
@@ -400,11 +404,13 @@ namespace ProgramDoE.Formularze
                 comboBoxMidPlan.Text = najw;
             }
 
+            // The variables as chosen, put back if the plan is rejected below.
+            List<Zmienna> zmienneWybrane = new List<Zmienna>(aktualnyPlan.zmienne);
             if (comboBoxPlan.Text == "Plan Placketta-Burmana" || comboBoxPlan.Text == "Plackett-Burman design")
             {
                 if (checkBoxPB.Checked)
                 {
-                    if (OperacjeStatystyczne.lDoswiadczenPlackettBurman(aktualnyPlan.zmienne.Count()) - 4 >= aktualnyPlan.zmienne.Count())
+                    if (OperacjeStatystyczne.lDoswiadczenPlackettBurman(aktualnyPlan.zmienne.Count()) - 4 < aktualnyPlan.zmienne.Count())
                     {
                         string mess;
                         string capt;
@@ -432,7 +438,8 @@ namespace ProgramDoE.Formularze
                     }
                     else
                     {
-                        for (int i = 0; i < OperacjeStatystyczne.lDoswiadczenPlackettBurman(aktualnyPlan.zmienne.Count()) - aktualnyPlan.zmienne.Count(); i++)
+                        int lZmiennychFikcyjnych = OperacjeStatystyczne.lDoswiadczenPlackettBurman(aktualnyPlan.zmienne.Count()) - aktualnyPlan.zmienne.Count();
+                        for (int i = 0; i < lZmiennychFikcyjnych; i++)
                         {
                             int id = aktualnyPlan.zmienne.Count();
                             string lit = OperacjeForm.LiteraZLiczby(aktualnyPlan.lZmiennychGlownych());
@@ -444,9 +451,9 @@ namespace ProgramDoE.Formularze
                 aktualnyPlan.UsunZmienna(aktualnyPlan.zmienne[0]);
             }
 
-            // Plackett–Burman plans are always generated with zero centre-point runs, whatever the
-            // centre-point combo box shows. Every other plan type uses the number picked there.
-            if(comboBoxPlan.Text == "Plan Placketta-Burmana" || comboBoxPlan.Text == "Plackett-Burman design")
+            // A Plackett–Burman plan with the no-centre-runs option checked is generated with zero
+            // centre-point runs. Every other plan uses the number picked in the combo box.
+            if((comboBoxPlan.Text == "Plan Placketta-Burmana" || comboBoxPlan.Text == "Plackett-Burman design") && checkBoxPB.Checked)
                 formMain.GenerujPlan(0, "");
             else formMain.GenerujPlan(Convert.ToInt32(comboBoxMidPlan.Text, CultureInfo.InvariantCulture), "");
             aktualnyPlan.DodajWartosciZmiennychDodatkowychDoPlanu();
@@ -472,9 +479,11 @@ namespace ProgramDoE.Formularze
                 }
 
                 MessageBox.Show(mess, capt, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // The generated runs are discarded so that a rejected plan is not left half-built
-                // in the main window.
+                // The generated runs are discarded, and the variables put back as chosen, so that a
+                // rejected plan is not left half-built in the main window.
                 aktualnyPlan.doswiadczenia = new List<Doswiadczenie>();
+                aktualnyPlan.zmienne.Clear();
+                aktualnyPlan.zmienne.AddRange(zmienneWybrane);
                 return;
             }
 
@@ -704,7 +713,8 @@ namespace ProgramDoE.Formularze
         #endregion
 
         /// <summary>
-        /// Both branches load the same three plan types. Clearing the items drops the current
+        /// Checked, the list offers the factorial, rotatable and Box-Behnken plans; unchecked, the
+        /// factorial, orthogonal and Plackett-Burman plans. Clearing the items drops the current
         /// selection, so the previous text is put back afterwards.
         /// </summary>
         private void checkBoxAIstot_CheckedChanged(object sender, EventArgs e)
@@ -736,14 +746,14 @@ namespace ProgramDoE.Formularze
                 if(Thread.CurrentThread.CurrentCulture.Name == "pl-PL")
                 {
                     comboBoxPlan.Items.Add("Plan czynnikowy całkowity lub ułamkowy");
-                    comboBoxPlan.Items.Add("Rotatabilny plan kompozycyjny 2 stopnia");
-                    comboBoxPlan.Items.Add("Plan Boxa-Behnkena");
+                    comboBoxPlan.Items.Add("Ortogonalny plan kompozycyjny 2 stopnia");
+                    comboBoxPlan.Items.Add("Plan Placketta-Burmana");
                 }
                 else
                 {
                     comboBoxPlan.Items.Add("Factorial or fractional factorial design");
-                    comboBoxPlan.Items.Add("Rotatable composite design");
-                    comboBoxPlan.Items.Add("Box-Behnken design");
+                    comboBoxPlan.Items.Add("Orthogonal composite design");
+                    comboBoxPlan.Items.Add("Plackett-Burman design");
                 }
             }
             this.comboBoxPlan.Text = plan;
@@ -816,11 +826,14 @@ namespace ProgramDoE.Formularze
 
         /// <summary>
         /// The buttons are re-evaluated whenever the dialog is reactivated, so that variables added
-        /// in the modal child dialogs can enable the fractional and interaction buttons.
+        /// in the modal child dialogs can enable the fractional and interaction buttons. The
+        /// Plackett-Burman option locked by the too-few-dummies error stays locked.
         /// </summary>
         private void FormNowyPlan_Activated(object sender, EventArgs e)
         {
+            bool zablokowanyPB = !checkBoxPB.Enabled;
             UstawOdpowiedniePrzyciski();
+            if (zablokowanyPB) checkBoxPB.Enabled = false;
         }
 
         private void buttonAddEff_EnabledChanged(object sender, EventArgs e)

@@ -607,7 +607,7 @@ namespace ProgramDoE.Formularze
             double variable;
             if (double.TryParse(textBoxOd.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out variable))
             {
-                aktualnyPlan.badanyParametrMinimum = Convert.ToDouble(textBoxOd.Text, CultureInfo.InvariantCulture);
+                aktualnyPlan.badanyParametrMinimum = variable;
 
                 odswiezObecnie();
             }
@@ -667,7 +667,7 @@ namespace ProgramDoE.Formularze
             double variable;
             if (double.TryParse(textBoxDo.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out variable))
             {
-                aktualnyPlan.badanyParametrMaksimum = Convert.ToDouble(textBoxDo.Text, CultureInfo.InvariantCulture);
+                aktualnyPlan.badanyParametrMaksimum = variable;
 
                 odswiezObecnie();
             }

@@ -200,5 +200,51 @@ namespace ProgramDoE.Tests
             nowy.Close();
             okno.Close();
         }
+
+        [Fact]
+        public void WithoutSignificanceTestPlackettBurmanTakesDummiesOrChosenCentreRuns()
+        {
+            FormMain okno = Pomoc.OknoGlowne("en-US");
+            FormNowyPlan nowy = Pomoc.OknoNowegoPlanu(okno);
+            CheckBox istotnosc = Pomoc.Pole<CheckBox>(nowy, "checkBoxAIstot");
+            ComboBox plany = Pomoc.Pole<ComboBox>(nowy, "comboBoxPlan");
+            istotnosc.Checked = false;
+            Assert.Equal(new[] { "Factorial or fractional factorial design", "Orthogonal composite design", "Plackett-Burman design" }, plany.Items.Cast<string>());
+            istotnosc.Checked = true;
+            Assert.Equal(new[] { "Factorial or fractional factorial design", "Rotatable composite design", "Box-Behnken design" }, plany.Items.Cast<string>());
+            istotnosc.Checked = false;
+            plany.SelectedIndex = 2;
+            Pomoc.Pole<CheckBox>(nowy, "checkBoxPB").Checked = true;
+
+            // 2² runs nie mieszczą A, B i pięciu zmiennych fikcyjnych; odrzucony plan zostawia zmienne
+            // takie, jak wybrano, także przy drugim naciśnięciu OK.
+            Pomoc.DodajZmienna(nowy, "A", "10", "20");
+            Pomoc.DodajZmienna(nowy, "B", "1", "5");
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.Contains(Pomoc.Generuj(nowy), k => k.StartsWith("Too many variables"));
+                Assert.Equal(new[] { "Constant", "A", "B" }, nowy.aktualnyPlan.zmienne.Select(z => z.nazwa));
+            }
+            // Trzy zmienne: 8 doświadczeń zostawia miejsce na cztery zmienne fikcyjne.
+            Pomoc.DodajZmienna(nowy, "C", "0", "4");
+            Assert.Equal(new[] { "Plan has been generated!" }, Pomoc.Generuj(nowy));
+            Assert.Equal(4, Pomoc.Plan(okno).zmienne.Count(z => z.nazwa.StartsWith("Fictional variable")));
+            Assert.DoesNotContain(Pomoc.Plan(okno).doswiadczenia, d => d.srodekPlanu);
+
+            // Cztery zmienne: za mało zmiennych fikcyjnych, więc wybrane doświadczenia w środku planu.
+            nowy = Pomoc.OknoNowegoPlanu(okno);
+            Pomoc.Pole<CheckBox>(nowy, "checkBoxAIstot").Checked = false;
+            Pomoc.Pole<ComboBox>(nowy, "comboBoxPlan").SelectedIndex = 2;
+            CheckBox bezSrodka = Pomoc.Pole<CheckBox>(nowy, "checkBoxPB");
+            bezSrodka.Checked = true;
+            foreach (string z in new[] { "A", "B", "C", "D" })
+                Pomoc.DodajZmienna(nowy, z, "0", "1");
+            Assert.Contains(Pomoc.Generuj(nowy), k => k.StartsWith("Too few possible fictitious variables"));
+            Assert.False(bezSrodka.Checked);
+            Pomoc.Pole<ComboBox>(nowy, "comboBoxMidPlan").Text = "2";
+            Pomoc.Generuj(nowy);
+            Assert.Equal(2, Pomoc.Plan(okno).doswiadczenia.Count(d => d.srodekPlanu));
+            okno.Close();
+        }
     }
 }

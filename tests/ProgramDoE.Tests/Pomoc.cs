@@ -60,6 +60,26 @@ namespace ProgramDoE.Tests
         }
 
         /// <summary>
+        /// Wykonuje akcję, wybierając podany plik w oknie otwierania pliku, jak użytkownik (nazwa
+        /// pliku i Open); zwraca teksty komunikatów, które potem się pokażą.
+        /// </summary>
+        public static List<string> ZPlikiem(string plik, Action akcja)
+        {
+            System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer { Interval = 50 };
+            zegar.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
+                {
+                    f.Controls.OfType<ComboBox>().First(k => k.GetType() == typeof(ComboBox) && k.DropDownStyle != ComboBoxStyle.DropDownList).Text = plik;
+                    f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                }
+            };
+            zegar.Start();
+            try { return ZKomunikatami(akcja); }
+            finally { zegar.Stop(); zegar.Dispose(); }
+        }
+
+        /// <summary>
         /// Pole (także prywatne) obiektu lub jego klasy bazowej, np. kontrolka formularza.
         /// </summary>
         public static T Pole<T>(object obiekt, string nazwa)

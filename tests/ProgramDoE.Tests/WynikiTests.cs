@@ -101,6 +101,11 @@ namespace ProgramDoE.Tests
                 ListView lista = Pomoc.Pole<ListView>(okno, "listViewZmienne");
                 Assert.Equal(pl ? "TAK" : "YES", lista.Items[1].SubItems[5].Text);
                 Assert.Equal(pl ? "NIE" : "NO", lista.Items[2].SubItems[5].Text);
+
+                // Skasowany wynik: komunikat zamiast wyjątku.
+                Pomoc.Pole<DataGridView>(okno, "dataGridViewData")[0, 1].Value = "";
+                Assert.Equal(new[] { pl ? "Nieprawidłowy format liczby!\nSpróbuj ponownie." : "Wrong number format!\nTry again." },
+                    Pomoc.ZKomunikatami(() => Pomoc.Kliknij(okno, "buttonShowResults_Click")));
                 okno.Close();
             }
         }
@@ -315,7 +320,6 @@ namespace ProgramDoE.Tests
 
             FormMain nowe = Pomoc.OknoGlowne("pl-PL");
             nowe.WczytajPlik(plik);
-            File.Delete(plik);
             PlanEksperymentow wczytany = Pomoc.Plan(nowe);
 
             Func<Zmienna, string> zmienna = z => string.Join(" ", z.indeks, z.znak, z.nazwa, z.minWartosc, z.maxWartosc, z.glowna);
@@ -323,6 +327,13 @@ namespace ProgramDoE.Tests
             Assert.Equal(plan.identyfikatorPlanu, wczytany.identyfikatorPlanu);
             Assert.Equal(plan.zmienne.Select(zmienna), wczytany.zmienne.Select(zmienna));
             Assert.Equal(plan.doswiadczenia.Select(doswiadczenie), wczytany.doswiadczenia.Select(doswiadczenie));
+
+            // Litera w miejscu liczby: komunikat o błędzie pliku i żaden plan.
+            File.WriteAllText(plik, "Plan;x;Wynik Y\n");
+            Assert.Equal(new[] { "Błąd przy wczytywaniu.\nZły format wczytywanego pliku lub jest on pusty.\nSpróbuj ponownie." },
+                Pomoc.ZPlikiem(plik, () => Pomoc.Kliknij(okno, "wczytajToolStripMenuItem_Click")));
+            File.Delete(plik);
+            Assert.Null(Pomoc.Plan(okno));
             nowe.Close();
             okno.Close();
         }
