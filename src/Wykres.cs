@@ -71,8 +71,8 @@ namespace ProgramDoE
         {
         }
         /// <summary>
-        /// chrt and rendr are updated only by the two plotting overloads; setChart(plan) leaves
-        /// them pointing at the previous chart.
+        /// chrt is updated only by the two plotting overloads; setChart(plan) leaves it pointing
+        /// at the previous chart. rendr is the renderer shown now.
         /// </summary>
         private Chart chrt;
         private Renderer3D rendr;
@@ -97,9 +97,11 @@ namespace ProgramDoE
             windowsFormsHost.Child = null;
             windowsFormsHost.Child = renderer3D;
             // Clearing the grid also removes MainCanvas from the XAML; only the newest host stays
-            // visible.
+            // visible, and the renderer it replaces is disposed.
             MainGrid.Children.Clear();
             MainGrid.Children.Add(windowsFormsHost);
+            if (rendr != null)
+                rendr.Dispose();
 
             // 27 steps per axis gives a 27 x 27 grid of points evaluated by MyMapper.
             int steps = 27, steps1=27;
@@ -201,6 +203,8 @@ namespace ProgramDoE
             windowsFormsHost.Child = renderer3D;
             MainGrid.Children.Clear();
             MainGrid.Children.Add(windowsFormsHost);
+            if (rendr != null)
+                rendr.Dispose();
 
             // steps1 = 2 with a Z range of 0..0.0000001 gives a strip with almost no depth, so the
             // surface reads as a curve over X. MyMapper receives -1 in place of a second index.
@@ -290,6 +294,8 @@ namespace ProgramDoE
             windowsFormsHost.Child = renderer3D;
             MainGrid.Children.Clear();
             MainGrid.Children.Add(windowsFormsHost);
+            if (rendr != null)
+                rendr.Dispose();
 
             Chart chart = new Chart(renderer3D, Quality.Nicest);
             CameraMouseController cc1 = new CameraMouseController();
@@ -302,6 +308,7 @@ namespace ProgramDoE
             chart.addController(t);
             t.StopT();
             t.Dispose();
+            rendr = renderer3D;
             renderer3D.setView(chart.View);
 
         }
@@ -522,7 +529,8 @@ namespace ProgramDoE
         /// </summary>
         public void zdjecieWykres(string filename)
         {
-            chrt.Screenshot().Save(filename);
+            using (Bitmap zdjecie = chrt.Screenshot())
+                zdjecie.Save(filename);
             System.Windows.Forms.MessageBox.Show("Wykres został zapisany w wybranej lokalizacji!", "Zapis wykresu", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
         }
     }

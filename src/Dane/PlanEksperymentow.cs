@@ -767,7 +767,7 @@ namespace ProgramDoE.Dane
                 double lPktIstotnosciDlaCalNP = Math.Pow(2, lZmienGlownych) + 2 * lZmiennych - lZmienUlamkowych * (2 * lZmiennych);
                 // Fallback centre-run count from a fitted quadratic in the number of non-centre
                 // points, rounded to the nearest integer.
-                int lPktSrodkaRozwRot = Convert.ToInt32(Math.Round(-0.0005 * lPktIstotnosciDlaCalNP + 0.1903 * lPktIstotnosciDlaCalNP + 3.213, 0), CultureInfo.InvariantCulture);
+                int lPktSrodkaRozwRot = Convert.ToInt32(Math.Round(-0.0005 * lPktIstotnosciDlaCalNP * lPktIstotnosciDlaCalNP + 0.1903 * lPktIstotnosciDlaCalNP + 3.213, 0), CultureInfo.InvariantCulture);
                 // Fixed counts for common composite-design sizes; any other size uses the formula.
                 if (lZmiennych == 2 && lZmienUlamkowych == 0)
                     lDoswiadczenSP = 5;

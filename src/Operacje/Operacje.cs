@@ -121,8 +121,6 @@ namespace ProgramDoE.Operacje
                         if (liczba[i].ToString() == "." || liczba[i].ToString() == ",")
                         {
                             przecinek = true;
-                            miejsce--;
-                            
                         }
                     }
                 }

@@ -47,13 +47,14 @@ namespace ProgramDoE.Operacje
         }
 
         /// <summary>
-        /// Starts at 4 and always adds at least one step of 4, so the result is a multiple of 4 and
-        /// never below 8. Example: 7 variables gives 8, 8 variables gives 12.
+        /// Starts at 4 and always adds at least one step of 4, so the result is a multiple of 4,
+        /// above the variable count and never below 8. Example: 7 variables gives 8, 8 variables
+        /// gives 12.
         /// </summary>
         public static int lDoswiadczenPlackettBurman(int lZmiennych)
         {
             int licznikDoswiadczen = 4;
-            do { licznikDoswiadczen += 4; } while (licznikDoswiadczen <= lZmiennych - 1);
+            do { licznikDoswiadczen += 4; } while (licznikDoswiadczen <= lZmiennych);
 
             return licznikDoswiadczen;
         }
@@ -70,7 +71,8 @@ namespace ProgramDoE.Operacje
             // centre runs give zero or negative degrees of freedom.
             int stopnieSwobody = lStopniSwobody_Powtorzenia(liczbaDoswiadczenJadraPlanu);
 
-            return chart.DataManipulator.Statistics.InverseTDistribution(poziomUfnosci, stopnieSwobody);
+            using (chart)
+                return chart.DataManipulator.Statistics.InverseTDistribution(poziomUfnosci, stopnieSwobody);
         }
 
         /// <summary>
@@ -100,7 +102,8 @@ namespace ProgramDoE.Operacje
                 stopnieSwobodyLicznik = stopnieSwobodyResztkow - stopnieSwobodyPowtorzenia;
             }
 
-            return chart.DataManipulator.Statistics.InverseFDistribution(probabilities, stopnieSwobodyLicznik, stopnieSwobodyPowtorzenia);
+            using (chart)
+                return chart.DataManipulator.Statistics.InverseFDistribution(probabilities, stopnieSwobodyLicznik, stopnieSwobodyPowtorzenia);
         }
 
         /// <summary>

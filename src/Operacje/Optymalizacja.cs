@@ -199,9 +199,10 @@ namespace ProgramDoE.Operacje
                 else
                     Populacja = Populacja.OrderBy(x => x.RozwiazFunkcjePrzystosowania()).ToList();
 
-                // Stores a reference, so a later Mutuj on the same object changes the recorded
-                // best.
-                bestDecision.Add(Populacja[0]);
+                // Stores a copy, so a later Mutuj on the same object leaves the recorded best.
+                WynikOptymalizacji najlepszy = new WynikOptymalizacji(plan);
+                Populacja[0].OptWartosci.CopyTo(najlepszy.OptWartosci, 0);
+                bestDecision.Add(najlepszy);
 
                 Populacja = Populacja.Take(wielkoscPopulacji).ToList();
             }
@@ -248,10 +249,9 @@ namespace ProgramDoE.Operacje
             {
                 if (!plan.zmienne[i].efektWspoldzialania && plan.zmienne[i].potega == 1 && i > 0)
                 {
-                    // Find returns null if no individual in the trimmed population has exactly
-                    // this fitness, for example when it came from bestDecision. The property
-                    // access would then throw.
-                    double tempOptimaljValue = Math.Round(Populacja.Find(x => x.RozwiazFunkcjePrzystosowania() == maxRozwiazanie).OptWartosci[indeksWartosci] * 0.001, 2);
+                    // The best fitness came from the trimmed population or from bestDecision, so
+                    // both are searched.
+                    double tempOptimaljValue = Math.Round(Populacja.Concat(bestDecision).First(x => x.RozwiazFunkcjePrzystosowania() == maxRozwiazanie).OptWartosci[indeksWartosci] * 0.001, 2);
 
                     // Stores the rounded value back as a gene. Example: 0.43 becomes 430.
                     test2.OptWartosci[indeksWartosci] = Convert.ToInt32(tempOptimaljValue * 1000, CultureInfo.InvariantCulture);
@@ -268,7 +268,7 @@ namespace ProgramDoE.Operacje
             plan.WyznaczWartosciOptymalneNaturalne(true);
 
             //Jeżeli próba znalezienia optimum znajduje rozwiązania lepsze niż wyniki równania regresji, to przypisujemy punkty optimum
-            if (maxRozwiazanie < test2.RozwiazFunkcjePrzystosowania())
+            if (plan.ustawieniaOptymalizacji.Maksimum ? maxRozwiazanie < test2.RozwiazFunkcjePrzystosowania() : maxRozwiazanie > test2.RozwiazFunkcjePrzystosowania())
             {
                 maxRozwiazanie = test2.RozwiazFunkcjePrzystosowania();
             }

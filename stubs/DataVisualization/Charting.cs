@@ -5,7 +5,7 @@ using MathNet.Numerics.Distributions;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public class Chart
+    public class Chart : Control
     {
         public DataManipulator DataManipulator { get; } = new DataManipulator();
     }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ProgramDoE.Dane;
 using ProgramDoE.Formularze;
+using ProgramDoE.Operacje;
 using Xunit;
 
 namespace ProgramDoE.Tests
@@ -145,6 +146,14 @@ namespace ProgramDoE.Tests
             Assert.All(plan.doswiadczenia.Where(d => !d.srodekPlanu), d =>
                 Assert.Single(new[] { "A", "B", "C" }, z => Wartosc(d, z, true) == 0));
             okno.Close();
+        }
+
+        [Fact]
+        public void PlackettBurmanRunsExceedTheVariableCount()
+        {
+            // N doświadczeń mieści N - 1 zmiennych.
+            Assert.Equal(8, OperacjeStatystyczne.lDoswiadczenPlackettBurman(7));
+            Assert.Equal(12, OperacjeStatystyczne.lDoswiadczenPlackettBurman(8));
         }
 
         [Fact]

@@ -125,6 +125,11 @@ namespace ProgramDoE.Tests
             Assert.Equal(3 + 2 * b, plan.zmienne[2].wartoscOptymalnaNaturalna, 9);
             Assert.Equal(50 + 10 * a - 4 * b, plan.wynikOptymalizacji_N, 6);
             Assert.InRange(plan.wynikOptymalizacji_N - plan.wynikOptymalizacji_K, -0.07, 0.07);
+
+            // Jedyny osobnik losowany od nowa w każdym z 2000 pokoleń: zostaje najlepszy z nich.
+            plan.ustawieniaOptymalizacji = new UstawieniaOptymalizacji(1, 2000, 1, 0);
+            Optymalizacja.Main(plan);
+            Assert.InRange(plan.wynikOptymalizacji_K, 62, 64);
             okno.Close();
 
             // Maksimum około 80.07 w kodowanym (0.10, 0.09), wewnątrz obszaru; człon 0.4ab spoza
@@ -413,6 +418,13 @@ namespace ProgramDoE.Tests
             // Plan rotatabilny dwóch zmiennych: 13 doświadczeń, 5 w środku, 5 współczynników, drugi
             // stopień: F(8 - 4, 4).
             Assert.Equal(6.388, Math.Round(OperacjeStatystyczne.Fkrytyczne(0.05, 13, 5, 5, 2), 3));
+        }
+
+        [Fact]
+        public void DecimalPlacesBelowOneCountAlikeWithOrWithoutSign()
+        {
+            Assert.Equal(1, OperacjeForm.MiejscePoPrzecinku("0.5"));
+            Assert.Equal(OperacjeForm.MiejscePoPrzecinku("-0.05"), OperacjeForm.MiejscePoPrzecinku("0.05"));
         }
     }
 }
