@@ -1501,7 +1501,7 @@ namespace ProgramDoE
                 LadujProgressBar("Optymalizacja...");
             else LadujProgressBar("Optimization...");
 
-            ProgramDoE.Operacje.Optymalizacja.Main(aktualnyPlan);
+            ProgramDoE.Operacje.Optymalizacja.Optymalizuj(aktualnyPlan);
             aktualnyPlan.WartosciOptymalne_Str(true);
             aktualnyPlan.ustawieniaOptymalizacji.OptymalizacjaZrobiona = true;
 

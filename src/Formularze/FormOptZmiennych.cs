@@ -188,7 +188,7 @@ namespace ProgramDoE.Formularze
             aktualnyPlan.ustawieniaOptymalizacji.Maksimum = radioButtonMaksimum.Checked;
 
             this.Cursor = Cursors.WaitCursor;
-            Optymalizacja.Main(aktualnyPlan);
+            Optymalizacja.Optymalizuj(aktualnyPlan);
             this.Cursor = Cursors.Default;
 
             OdswiezTabele();

@@ -33,9 +33,9 @@ namespace ProgramDoE.Operacje
         {   
             // One-point crossover that takes the first half from the mate and keeps the rest. With
             // 5 genes, positions 0 and 1 come from the mate.
-            int travel = _lOptWartosci / 2;
+            int punktKrzyzowania = _lOptWartosci / 2;
 
-            for (int i = 0; i < travel; i++)
+            for (int i = 0; i < punktKrzyzowania; i++)
             {
                 OptWartosci[i] = mate.OptWartosci[i];
             }
@@ -138,7 +138,7 @@ namespace ProgramDoE.Operacje
         /// <summary>
         /// Dokonuje przeprowadzenia optymalizacji przez algorytm genetyczny
         /// </summary>
-        public static void Main(PlanEksperymentow plan)
+        public static void Optymalizuj(PlanEksperymentow plan)
         {
             //Zmienne dostarczane z programu, służące do określenia parametrów rozwiązań
             int wielkoscPopulacji = plan.ustawieniaOptymalizacji.WielkoscPopulacjiPoczatkowej;
@@ -153,12 +153,12 @@ namespace ProgramDoE.Operacje
             //Przypadki pierwotnej populacji
             for (int i = 0; i < wielkoscPopulacji; i++)
             {
-                WynikOptymalizacji test = new WynikOptymalizacji(plan);
+                WynikOptymalizacji osobnik = new WynikOptymalizacji(plan);
 
-                test.Generuj();
-                test.RozwiazFunkcjePrzystosowania();
+                osobnik.Generuj();
+                osobnik.RozwiazFunkcjePrzystosowania();
 
-                Populacja.Add(test);
+                Populacja.Add(osobnik);
             }
 
             //Średnie wyników funkcji
@@ -208,40 +208,40 @@ namespace ProgramDoE.Operacje
             }
 
             //Sprawdzanie, czy zmutowąne wyniki, są lepsze od początkowych
-            double maxRozwiazanie = 0;
+            double najlepszeRozwiazanie = 0;
 
         if (plan.ustawieniaOptymalizacji.Maksimum)
             {
                 double max = Populacja.Select(x => x.RozwiazFunkcjePrzystosowania()).Max();
-                double max2 = bestDecision.Select(x => x.RozwiazFunkcjePrzystosowania()).Max();
+                double maxNajlepszych = bestDecision.Select(x => x.RozwiazFunkcjePrzystosowania()).Max();
 
-                if (max > max2)
+                if (max > maxNajlepszych)
                 {
-                    maxRozwiazanie = max;
+                    najlepszeRozwiazanie = max;
                 }
                 else
                 {
-                    maxRozwiazanie = max2;
+                    najlepszeRozwiazanie = maxNajlepszych;
                 }
             }
             else
             {
                 double min = Populacja.Select(x => x.RozwiazFunkcjePrzystosowania()).Min();
-                double min2 = bestDecision.Select(x => x.RozwiazFunkcjePrzystosowania()).Min();
+                double minNajlepszych = bestDecision.Select(x => x.RozwiazFunkcjePrzystosowania()).Min();
 
-                if (min < min2)
+                if (min < minNajlepszych)
                 {
-                    maxRozwiazanie = min;
+                    najlepszeRozwiazanie = min;
                 }
                 else
                 {
-                    maxRozwiazanie = min2;
+                    najlepszeRozwiazanie = minNajlepszych;
                 }
             }
 
             //tutaj się liczą te nowe wartości tych zmiennych dla optymalizacji
-            List<double> doubleNums = new List<double>();
-            WynikOptymalizacji test2 = new WynikOptymalizacji(plan);
+            List<double> wartosciOptymalne = new List<double>();
+            WynikOptymalizacji najlepszyZaokraglony = new WynikOptymalizacji(plan);
 
             int indeksWartosci = 0;
 
@@ -251,14 +251,14 @@ namespace ProgramDoE.Operacje
                 {
                     // The best fitness came from the trimmed population or from bestDecision, so
                     // both are searched.
-                    double tempOptimaljValue = Math.Round(Populacja.Concat(bestDecision).First(x => x.RozwiazFunkcjePrzystosowania() == maxRozwiazanie).OptWartosci[indeksWartosci] * 0.001, 2);
+                    double wartoscOptymalna = Math.Round(Populacja.Concat(bestDecision).First(x => x.RozwiazFunkcjePrzystosowania() == najlepszeRozwiazanie).OptWartosci[indeksWartosci] * 0.001, 2);
 
                     // Stores the rounded value back as a gene. Example: 0.43 becomes 430.
-                    test2.OptWartosci[indeksWartosci] = Convert.ToInt32(tempOptimaljValue * 1000, CultureInfo.InvariantCulture);
+                    najlepszyZaokraglony.OptWartosci[indeksWartosci] = Convert.ToInt32(wartoscOptymalna * 1000, CultureInfo.InvariantCulture);
 
-                    doubleNums.Add(tempOptimaljValue);
-                    plan.zmienne[i].wartoscOptymalnaKodowana = tempOptimaljValue;
-                    plan.zmienne[i].wartoscOptymalnaKodowana_calc = tempOptimaljValue;
+                    wartosciOptymalne.Add(wartoscOptymalna);
+                    plan.zmienne[i].wartoscOptymalnaKodowana = wartoscOptymalna;
+                    plan.zmienne[i].wartoscOptymalnaKodowana_calc = wartoscOptymalna;
                     indeksWartosci++;
                 }
             }
@@ -268,22 +268,22 @@ namespace ProgramDoE.Operacje
             plan.WyznaczWartosciOptymalneNaturalne(true);
 
             //Jeżeli próba znalezienia optimum znajduje rozwiązania lepsze niż wyniki równania regresji, to przypisujemy punkty optimum
-            if (plan.ustawieniaOptymalizacji.Maksimum ? maxRozwiazanie < test2.RozwiazFunkcjePrzystosowania() : maxRozwiazanie > test2.RozwiazFunkcjePrzystosowania())
+            if (plan.ustawieniaOptymalizacji.Maksimum ? najlepszeRozwiazanie < najlepszyZaokraglony.RozwiazFunkcjePrzystosowania() : najlepszeRozwiazanie > najlepszyZaokraglony.RozwiazFunkcjePrzystosowania())
             {
-                maxRozwiazanie = test2.RozwiazFunkcjePrzystosowania();
+                najlepszeRozwiazanie = najlepszyZaokraglony.RozwiazFunkcjePrzystosowania();
             }
 
         //jeśli będzie > niż maksimum z 2 parametrów to ustalam się na poziomie maksimum z reakcji
-            if (maxRozwiazanie > plan.badanyParametrMaksimum)
+            if (najlepszeRozwiazanie > plan.badanyParametrMaksimum)
             {
-                maxRozwiazanie = plan.badanyParametrMaksimum;
+                najlepszeRozwiazanie = plan.badanyParametrMaksimum;
             }
-            else if (maxRozwiazanie < plan.badanyParametrMinimum)
+            else if (najlepszeRozwiazanie < plan.badanyParametrMinimum)
             {
-                maxRozwiazanie = plan.badanyParametrMinimum;
+                najlepszeRozwiazanie = plan.badanyParametrMinimum;
             }
 
-            plan.wynikOptymalizacji_K = maxRozwiazanie;
+            plan.wynikOptymalizacji_K = najlepszeRozwiazanie;
         //przypisanie naturalne, przy tym liczonym kodowanym
             plan.wynikOptymalizacji_N = plan.WynikFunkcji(false, false);
         }

@@ -128,7 +128,7 @@ namespace ProgramDoE.Tests
 
             // Jedyny osobnik losowany od nowa w każdym z 2000 pokoleń: zostaje najlepszy z nich.
             plan.ustawieniaOptymalizacji = new UstawieniaOptymalizacji(1, 2000, 1, 0);
-            Optymalizacja.Main(plan);
+            Optymalizacja.Optymalizuj(plan);
             Assert.InRange(plan.wynikOptymalizacji_K, 62, 64);
             okno.Close();
 
