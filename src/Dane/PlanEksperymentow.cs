@@ -211,7 +211,7 @@ namespace ProgramDoE.Dane
             // Only for second-degree models. A quadratic term's sign is the base sign doubled, for
             // example "A" gives "AA", and that is how existing quadratics are detected so none is
             // added twice.
-            List<Zmienna> zmienne = new List<Zmienna>();
+            List<Zmienna> zmienneBazowe = new List<Zmienna>();
             if (stopienRownania == 2)
             {
                 // The list grows while iterating; new quadratic terms are neither main nor
@@ -229,12 +229,12 @@ namespace ProgramDoE.Dane
                         if (zmiennaIstenieje == false)
                         {
                             //dodawanie zmiennych kwadratowych
-                            zmienne = new List<Zmienna>();
-                            zmienne.Add(this.zmienne[i]);
+                            zmienneBazowe = new List<Zmienna>();
+                            zmienneBazowe.Add(this.zmienne[i]);
                             if (Thread.CurrentThread.CurrentCulture.Name == "pl-PL")
-                                this.DodajZmienna(this.zmienne.Count, this.zmienne[i].znak + this.zmienne[i].znak, 2, this.zmienne[i].nazwa + " (kwadr)", Math.Pow(this.zmienne[i].minWartosc, 2), Math.Pow(this.zmienne[i].maxWartosc, 2), false, false, false, zmienne);
+                                this.DodajZmienna(this.zmienne.Count, this.zmienne[i].znak + this.zmienne[i].znak, 2, this.zmienne[i].nazwa + " (kwadr)", Math.Pow(this.zmienne[i].minWartosc, 2), Math.Pow(this.zmienne[i].maxWartosc, 2), false, false, false, zmienneBazowe);
                             else
-                                this.DodajZmienna(this.zmienne.Count, this.zmienne[i].znak + this.zmienne[i].znak, 2, this.zmienne[i].nazwa + " (quadr)", Math.Pow(this.zmienne[i].minWartosc, 2), Math.Pow(this.zmienne[i].maxWartosc, 2), false, false, false, zmienne);
+                                this.DodajZmienna(this.zmienne.Count, this.zmienne[i].znak + this.zmienne[i].znak, 2, this.zmienne[i].nazwa + " (quadr)", Math.Pow(this.zmienne[i].minWartosc, 2), Math.Pow(this.zmienne[i].maxWartosc, 2), false, false, false, zmienneBazowe);
                         }
                     }
             }
@@ -379,7 +379,7 @@ namespace ProgramDoE.Dane
             double[,] doswiadczeniaplanu_Wlasciwe;
             double[,] doswiadczeniaplanu_Koreg;
             double[] y;
-            double[] tmp_2;
+            double[] BTransY;
             double[] SumaBwzglZY;
             double[] SumaBkorZY;
             int NrZmPom = 0;
@@ -391,13 +391,13 @@ namespace ProgramDoE.Dane
             doswiadczeniaplanu_Koreg = this.DoswiadczeniaPlanu(false);
             y = this.TabelaWynikowa().ToArray();
 
-            // tmp_2 - B'zY
+            // BTransY - B'zY
             double[,] doswiadczeniaplanu_Wlasciwe_Trans = OperacjeMacierzowe.TransponowanaMacierz(doswiadczeniaplanu_Wlasciwe);
-            tmp_2 = OperacjeMacierzowe.MnozenieMacierzy(doswiadczeniaplanu_Wlasciwe_Trans, y);
-            SumaBwzglZY = OperacjeMacierzowe.MnozenieMacierzy(OperacjeMacierzowe.TabelaJaggedDoMultiD(OperacjeMacierzowe.MacierzOdwrocona(OperacjeMacierzowe.TabelaMultiDdoJagged(OperacjeMacierzowe.MnozenieMacierzy(doswiadczeniaplanu_Wlasciwe_Trans, doswiadczeniaplanu_Wlasciwe)))), tmp_2);
+            BTransY = OperacjeMacierzowe.MnozenieMacierzy(doswiadczeniaplanu_Wlasciwe_Trans, y);
+            SumaBwzglZY = OperacjeMacierzowe.MnozenieMacierzy(OperacjeMacierzowe.TabelaJaggedDoMultiD(OperacjeMacierzowe.MacierzOdwrocona(OperacjeMacierzowe.TabelaMultiDdoJagged(OperacjeMacierzowe.MnozenieMacierzy(doswiadczeniaplanu_Wlasciwe_Trans, doswiadczeniaplanu_Wlasciwe)))), BTransY);
             double[,] doswiadczeniaPlanu_Koreg_Trans = OperacjeMacierzowe.TransponowanaMacierz(doswiadczeniaplanu_Koreg);
-            tmp_2 = OperacjeMacierzowe.MnozenieMacierzy(doswiadczeniaPlanu_Koreg_Trans, y);
-            SumaBkorZY = OperacjeMacierzowe.MnozenieMacierzy(OperacjeMacierzowe.TabelaJaggedDoMultiD(OperacjeMacierzowe.MacierzOdwrocona(OperacjeMacierzowe.TabelaMultiDdoJagged(OperacjeMacierzowe.MnozenieMacierzy(doswiadczeniaPlanu_Koreg_Trans, doswiadczeniaplanu_Koreg)))), tmp_2);
+            BTransY = OperacjeMacierzowe.MnozenieMacierzy(doswiadczeniaPlanu_Koreg_Trans, y);
+            SumaBkorZY = OperacjeMacierzowe.MnozenieMacierzy(OperacjeMacierzowe.TabelaJaggedDoMultiD(OperacjeMacierzowe.MacierzOdwrocona(OperacjeMacierzowe.TabelaMultiDdoJagged(OperacjeMacierzowe.MnozenieMacierzy(doswiadczeniaPlanu_Koreg_Trans, doswiadczeniaplanu_Koreg)))), BTransY);
 
             // Coefficients map to included terms in order; terms dropped as insignificant get zero
             // so later sums can still loop over every term.
@@ -415,10 +415,10 @@ namespace ProgramDoE.Dane
         public void WyznaczIstotnoscZmiennych()
         {
             double pierwiastek;
-            List<double> tmp2;
+            List<double> wariancjeWspolczynnikow;
             // Coefficient variances come from the repeat variance of centre runs; with fewer than
             // two centre runs the variance estimate is not meaningful.
-            tmp2 = OperacjeStatystyczne.WariancjaWspolczynnika(OperacjeStatystyczne.WariancjaPowtorzenia(this.DoswiadczeniaSrodkaPlanu()), this.DoswiadczeniaPlanu(true), stopienRownania);
+            wariancjeWspolczynnikow = OperacjeStatystyczne.WariancjaWspolczynnika(OperacjeStatystyczne.WariancjaPowtorzenia(this.DoswiadczeniaSrodkaPlanu()), this.DoswiadczeniaPlanu(true), stopienRownania);
             double TkryteczneTStud;
 
             //Statystyka T-Stud
@@ -427,7 +427,7 @@ namespace ProgramDoE.Dane
             // po wyliczeniu odchyleń standardowych, wyznaczenie problemowego poziomu istotności i porównanie go do krytycznego poziomu istotności
             for (int i = 0; i < zmienne.Count; i++)
             {
-                pierwiastek = Math.Sqrt(tmp2[i]);
+                pierwiastek = Math.Sqrt(wariancjeWspolczynnikow[i]);
                 // t statistic is |coded coefficient| / standard error, for example 0.8 / 0.2 = 4;
                 // it is marked significant when at least the critical value.
                 double wartTOgSem = Math.Abs(zmienne[i].wspolczynnik.wartoscKodowana) / pierwiastek;
@@ -518,7 +518,7 @@ namespace ProgramDoE.Dane
         {
             int lWspolRegresji = lWspolczynnikowRownaniaRegresji();
             int lDoswNP = lDoswiadczenPlanu();
-            int zmiennaIloscISF = 0;
+            int kolumna = 0;
             // One row per in-plan run and one column per included term. The row index is the run's
             // list position, so the array stays consistent only when in-plan runs precede any
             // others.
@@ -526,17 +526,17 @@ namespace ProgramDoE.Dane
 
             for (int i = 0; i < this.doswiadczenia.Count; i++)
             {
-                zmiennaIloscISF = 0;
+                kolumna = 0;
                 if (this.doswiadczenia[i].wPlanie == true)
                 {
                     for (int j = 0; j < this.doswiadczenia[i].warunkiZmiennych.Count; j++)
                         if (this.uwzgledniajZmNieistotne || this.doswiadczenia[i].warunkiZmiennych[j].zmienna.istotna)
                         {
                             if (czyKodowane)
-                                wynik[i, zmiennaIloscISF] = this.doswiadczenia[i].warunkiZmiennych[j].wartoscKodowana;
+                                wynik[i, kolumna] = this.doswiadczenia[i].warunkiZmiennych[j].wartoscKodowana;
                             else
-                                wynik[i, zmiennaIloscISF] = this.doswiadczenia[i].warunkiZmiennych[j].wartoscNaturalna;
-                            zmiennaIloscISF++;
+                                wynik[i, kolumna] = this.doswiadczenia[i].warunkiZmiennych[j].wartoscNaturalna;
+                            kolumna++;
                         }
                 }
             }
@@ -579,15 +579,15 @@ namespace ProgramDoE.Dane
         public bool PunktGwiezdny(List<double> wartosciZmiennych)
         {
             bool PunktGwiezdny = false;
-            int pom_z = 0;
+            int lZer = 0;
             // A star point has exactly one non-zero factor besides the constant, i.e. Count - 2
             // zeros; this holds only for second-degree plans.
             if (stopienRownania == 2)
             {
                 foreach (double wartosc in wartosciZmiennych)
                     if (wartosc == 0)
-                        pom_z++;
-                if (pom_z == (wartosciZmiennych.Count - 2))
+                        lZer++;
+                if (lZer == (wartosciZmiennych.Count - 2))
                     PunktGwiezdny = true;
                 else
                     PunktGwiezdny = false;
@@ -604,15 +604,15 @@ namespace ProgramDoE.Dane
             bool czyIstniejeJuzZmiennaWPlanie = false;
             // Alternating sign for the pair of star points of a fractional factor: first -alpha,
             // then +alpha.
-            int iloczIstotnoscZmiennejKwadrat = -1;
-            int i = 2;
+            int znakPunktuGwiezdnego = -1;
+            int lPunktowGwiezdnych = 2;
 
-            List<int> iloczNumeryPunktowGwiezdnychIstotnosci = new List<int>();
+            List<int> numeryPunktowGwiezdnych = new List<int>();
             foreach (Zmienna zmienna in zmienne)
                 if (!zmienna.glowna)
                 {
                     czyIstniejeJuzZmiennaWPlanie = false;
-                    iloczNumeryPunktowGwiezdnychIstotnosci.Clear();
+                    numeryPunktowGwiezdnych.Clear();
                     foreach (WarunekDoswiadczenia warDW in doswiadczenia[0].warunkiZmiennych)
                         if (warDW.zmienna == zmienna)
                         {
@@ -623,9 +623,9 @@ namespace ProgramDoE.Dane
                     {
                         if (zmienna.ulamkowa)
                             if ((this.identyfikatorPlanu == "Rotatabilny plan kompozycyjny 2 stopnia") || (this.identyfikatorPlanu == "Ortogonalny plan kompozycyjny 2 stopnia")|| (this.identyfikatorPlanu == "Rotatable composite design")||this.identyfikatorPlanu == "Orthogonal composite design")
-                                for (int k = 0; k < i; k++)
+                                for (int k = 0; k < lPunktowGwiezdnych; k++)
                                 {
-                                    iloczNumeryPunktowGwiezdnychIstotnosci.Add(doswiadczenia.Count);
+                                    numeryPunktowGwiezdnych.Add(doswiadczenia.Count);
                                     doswiadczenia.Add(new Doswiadczenie(doswiadczenia.Count, false, true, true));
 
                                     for (int j = 0; j < zmienne.Count; j++)
@@ -655,13 +655,13 @@ namespace ProgramDoE.Dane
                             {
                                 if (doswiadczenie.punktGwiezdny)
                                 {
-                                    if ((doswiadczenie.numer == iloczNumeryPunktowGwiezdnychIstotnosci[0]) || (doswiadczenie.numer == iloczNumeryPunktowGwiezdnychIstotnosci[1]))
+                                    if ((doswiadczenie.numer == numeryPunktowGwiezdnych[0]) || (doswiadczenie.numer == numeryPunktowGwiezdnych[1]))
                                     {
                                         double lDoswBazowych = Math.Pow(2, lZmiennychGlownych());
                                         // Star distance alpha = (2^k)^(1/4) with k main factors;
                                         // for k = 3, 8^0.25 ≈ 1.68.
-                                        iloczKodNP = iloczIstotnoscZmiennejKwadrat * Math.Pow(lDoswBazowych, 0.25);
-                                        iloczIstotnoscZmiennejKwadrat = -1 * iloczIstotnoscZmiennejKwadrat;
+                                        iloczKodNP = znakPunktuGwiezdnego * Math.Pow(lDoswBazowych, 0.25);
+                                        znakPunktuGwiezdnego = -1 * znakPunktuGwiezdnego;
                                     }
                                     else
                                         iloczKodNP = 0;
@@ -764,10 +764,10 @@ namespace ProgramDoE.Dane
 
             if ((identyfikatorPlanu == "Rotatabilny plan kompozycyjny 2 stopnia") || (identyfikatorPlanu == "Ortogonalny plan kompozycyjny 2 stopnia")||identyfikatorPlanu== "Rotatable composite design"|| identyfikatorPlanu=="Orthogonal composite design")
             {
-                double lPktIstotnosciDlaCalNP = Math.Pow(2, lZmienGlownych) + 2 * lZmiennych - lZmienUlamkowych * (2 * lZmiennych);
+                double lPktPozaSrodkiem = Math.Pow(2, lZmienGlownych) + 2 * lZmiennych - lZmienUlamkowych * (2 * lZmiennych);
                 // Fallback centre-run count from a fitted quadratic in the number of non-centre
                 // points, rounded to the nearest integer.
-                int lPktSrodkaRozwRot = Convert.ToInt32(Math.Round(-0.0005 * lPktIstotnosciDlaCalNP * lPktIstotnosciDlaCalNP + 0.1903 * lPktIstotnosciDlaCalNP + 3.213, 0), CultureInfo.InvariantCulture);
+                int lPktSrodkaRozwRot = Convert.ToInt32(Math.Round(-0.0005 * lPktPozaSrodkiem * lPktPozaSrodkiem + 0.1903 * lPktPozaSrodkiem + 3.213, 0), CultureInfo.InvariantCulture);
                 // Fixed counts for common composite-design sizes; any other size uses the formula.
                 if (lZmiennych == 2 && lZmienUlamkowych == 0)
                     lDoswiadczenSP = 5;

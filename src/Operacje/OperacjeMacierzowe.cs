@@ -282,9 +282,9 @@ namespace ProgramDoE.Operacje
                     result[pRow] = result[j];
                     result[j] = rowPtr;
 
-                    int into = perm[pRow]; // swap perm info
+                    int temp = perm[pRow]; // swap perm info
                     perm[pRow] = perm[j];
-                    perm[j] = into;
+                    perm[j] = temp;
 
                     // Each row swap flips the sign, so the determinant is toggle times the product
                     // of U's diagonal.

@@ -148,19 +148,19 @@ namespace ProgramDoE.Operacje
         /// </summary>
         public static double WariancjaPowtorzenia(List<double> doswSP)
         {
-            double[] xx = doswSP.ToArray();
+            double[] wyniki = doswSP.ToArray();
 
-            if (xx.Length > 1)
+            if (wyniki.Length > 1)
             {
-                double srednia = LiczSrednia(xx);
+                double srednia = LiczSrednia(wyniki);
                 double sumaKwadratow = 0;
 
-                foreach (double x in xx)
+                foreach (double x in wyniki)
                 {
                     sumaKwadratow += Math.Pow((x - srednia), 2);
                 }
 
-                return (sumaKwadratow / (xx.Length - 1));
+                return (sumaKwadratow / (wyniki.Length - 1));
             }
             else
             {
@@ -190,7 +190,7 @@ namespace ProgramDoE.Operacje
 
         public static List<double> WariancjaWspolczynnika(double wariancjaPowtorzenia, double[,] eksperymentyPlanu, int stopienRownania)
         {
-            List<double> okreslonoscWspol = new List<double>();
+            List<double> wariancjeWspolczynnikow = new List<double>();
 
             int i = 0;
             double wynik = 0;
@@ -212,12 +212,12 @@ namespace ProgramDoE.Operacje
                     wynik = macierzWariancji[w, i] * _wariancjaPowtorzenia;
                 }
 
-                okreslonoscWspol.Add(wynik);
+                wariancjeWspolczynnikow.Add(wynik);
 
                 i++;
             }
 
-            return okreslonoscWspol;
+            return wariancjeWspolczynnikow;
         }
 
         /// <summary>
