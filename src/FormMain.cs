@@ -847,19 +847,19 @@ namespace ProgramDoE
             ZapisPliku(file);
 
             //komunikat ze zapisano
-            string madmessage;
+            string message;
             string mess;
             if (System.Threading.Thread.CurrentThread.CurrentCulture.Name == "pl-PL")
             {
                 mess = "Wiadomość";
-                madmessage = "Zapisane!";
+                message = "Zapisane!";
             }
             else
             {
                 mess = "Message";
-                madmessage = "Saved!";
+                message = "Saved!";
             }
-            MessageBox.Show(madmessage, caption: mess, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(message, caption: mess, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         private void wczytajToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -984,19 +984,19 @@ namespace ProgramDoE
 
             ZapisPliku(file);
 
-            string madmessage;
+            string message;
             string mess;
             if (System.Threading.Thread.CurrentThread.CurrentCulture.Name == "pl-PL")
             {
                 mess = "Wiadomość";
-                madmessage = "Zapisane!";
+                message = "Zapisane!";
             }
             else
             {
                 mess = "Message";
-                madmessage = "Saved!";
+                message = "Saved!";
             }
-            MessageBox.Show(madmessage, caption: mess, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(message, caption: mess, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         private void toolStripFile_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {

@@ -89,7 +89,7 @@ namespace ProgramDoE
             Range rangeZ = new Range(0, 1);
             // Both indexes default to 0, so if no variable matches indeksX or indeksZ, the labels
             // come from the first variable and that range stays at 0..1.
-            int zmien=0, zmien1=0;
+            int pozycjaX=0, pozycjaZ=0;
             WindowsFormsHost windowsFormsHost = new WindowsFormsHost();
 
             Renderer3D renderer3D = new Renderer3D();
@@ -104,7 +104,7 @@ namespace ProgramDoE
                 rendr.Dispose();
 
             // 27 steps per axis gives a 27 x 27 grid of points evaluated by MyMapper.
-            int steps = 27, steps1=27;
+            int stepsX = 27, stepsZ=27;
             for (int i = 0; i < plan.zmienne.Count; i++)
             {
                 if (czyKodowane)
@@ -120,18 +120,18 @@ namespace ProgramDoE
                     
                 if (plan.zmienne[i].indeks == indeksX)
                 {
-                    zmien = i;
+                    pozycjaX = i;
                     rangeX.Min = min;
                     rangeX.Max = max;
                 }
                 else if (plan.zmienne[i].indeks == indeksZ)
                 {
-                    zmien1 = i;
+                    pozycjaZ = i;
                     rangeZ.Min = min;
                     rangeZ.Max = max;
                 }
             }
-            Shape surface = Builder.buildOrthonomal(new OrthonormalGrid(rangeX, steps, rangeZ, steps1), new MyMapper(plan, indeksX, indeksZ, czyKodowane));
+            Shape surface = Builder.buildOrthonomal(new OrthonormalGrid(rangeX, stepsX, rangeZ, stepsZ), new MyMapper(plan, indeksX, indeksZ, czyKodowane));
             // The rainbow spans the computed zmin..zmax, so colours always stretch over the whole
             // response range shown.
             surface.ColorMapper = new ColorMapper(new ColorMapRainbow(), surface.Bounds.zmin, surface.Bounds.zmax, new Color(1, 1, 1, .8));
@@ -149,8 +149,8 @@ namespace ProgramDoE
             axeLayout.MainColor.a = 0.6;
             axeLayout.GridColor.a = 0.6;
             axeLayout.QuadColor.a = 0.6;
-            axeLayout.XAxeLabel = OperacjeForm.PLnaEN(plan.zmienne[zmien].nazwa);
-            axeLayout.YAxeLabel = OperacjeForm.PLnaEN(plan.zmienne[zmien1].nazwa);
+            axeLayout.XAxeLabel = OperacjeForm.PLnaEN(plan.zmienne[pozycjaX].nazwa);
+            axeLayout.YAxeLabel = OperacjeForm.PLnaEN(plan.zmienne[pozycjaZ].nazwa);
             axeLayout.ZAxeLabel = OperacjeForm.PLnaEN(plan.wartoscOptymalizowana);
             // These go through the property setters, which write to axeLayout, so they must run
             // after axeLayout is assigned.
@@ -191,7 +191,7 @@ namespace ProgramDoE
 
         public void setChart(PlanEksperymentow plan, int indeksX, bool czyKodowane)
         {
-            int zmien = 0;
+            int pozycjaX = 0;
             is2d = true;
             this.DataContext = this;
             Range rangeX = new Range(0, 1);
@@ -206,21 +206,21 @@ namespace ProgramDoE
             if (rendr != null)
                 rendr.Dispose();
 
-            // steps1 = 2 with a Z range of 0..0.0000001 gives a strip with almost no depth, so the
+            // stepsZ = 2 with a Z range of 0..0.0000001 gives a strip with almost no depth, so the
             // surface reads as a curve over X. MyMapper receives -1 in place of a second index.
-            int steps = 27, steps1 = 2;
+            int stepsX = 27, stepsZ = 2;
             for (int i = 0; i < plan.zmienne.Count; i++)
             {
                 if (plan.zmienne[i].indeks == indeksX)
                 {
-                    zmien = i;
+                    pozycjaX = i;
                     rangeX.Min = czyKodowane ? plan.zmienne[i].minWartoscKodowana : plan.zmienne[i].minWartosc;
                     rangeX.Max = czyKodowane ? plan.zmienne[i].maxWartoscKodowana : plan.zmienne[i].maxWartosc;
                 }
                 rangeZ.Min = 0;
                 rangeZ.Max = 0.0000001;
             }
-            Shape surface = Builder.buildOrthonomal(new OrthonormalGrid(rangeX, steps, rangeZ, steps1), new MyMapper(plan, indeksX, -1, czyKodowane));
+            Shape surface = Builder.buildOrthonomal(new OrthonormalGrid(rangeX, stepsX, rangeZ, stepsZ), new MyMapper(plan, indeksX, -1, czyKodowane));
             
             surface.FaceDisplayed = true;
             surface.WireframeWidth = 1;
@@ -238,7 +238,7 @@ namespace ProgramDoE
             axeLayout.MainColor.a = 0.6;
             axeLayout.GridColor.a = 0.6;
             axeLayout.QuadColor.a = 0.6;
-            axeLayout.XAxeLabel = OperacjeForm.PLnaEN(plan.zmienne[zmien].nazwa);
+            axeLayout.XAxeLabel = OperacjeForm.PLnaEN(plan.zmienne[pozycjaX].nazwa);
             // The Y direction has no extent here, so its label and ticks are hidden.
             axeLayout.YAxeLabel = "";
             axeLayout.ZAxeLabel = OperacjeForm.PLnaEN(plan.wartoscOptymalizowana);

@@ -283,13 +283,13 @@ namespace ProgramDoE.Formularze
         /// </summary>
         public void PoprawZmienneWspoldzialajace(int idZmiennej, string nazwaZmiennej)
         {
-            Zmienna zmiennaDoUsuniecia = null;
+            Zmienna zmiennaPlanu = null;
 
             for (int i = 0; i < aktualnyPlan.zmienne.Count; i++)
             {
                 if (aktualnyPlan.zmienne[i].indeks == idZmiennej && aktualnyPlan.zmienne[i].nazwa == nazwaZmiennej)
                 {
-                    zmiennaDoUsuniecia = aktualnyPlan.zmienne[i];
+                    zmiennaPlanu = aktualnyPlan.zmienne[i];
                     break;
                 }
             }
@@ -302,7 +302,7 @@ namespace ProgramDoE.Formularze
                     {
                         if (aktualnyPlan.zmienne[i].zmienneWspoldzialajace[j].indeks == idZmiennej)
                         {
-                            aktualnyPlan.zmienne[i].zmienneWspoldzialajace[j] = zmiennaDoUsuniecia;
+                            aktualnyPlan.zmienne[i].zmienneWspoldzialajace[j] = zmiennaPlanu;
                         }
                     }
                 }
@@ -399,9 +399,9 @@ namespace ProgramDoE.Formularze
             // down would be handed the "(default)" label instead of a number.
             if (comboBoxMidPlan.Text == "(domyślnie)" || comboBoxMidPlan.Text == "(default)")
             {
-                string najw = aktualnyPlan.lDoswiadczenSrodekPlanuDomyslna().ToString(CultureInfo.InvariantCulture);
-                comboBoxMidPlan.Items.Add(najw);
-                comboBoxMidPlan.Text = najw;
+                string lDomyslna = aktualnyPlan.lDoswiadczenSrodekPlanuDomyslna().ToString(CultureInfo.InvariantCulture);
+                comboBoxMidPlan.Items.Add(lDomyslna);
+                comboBoxMidPlan.Text = lDomyslna;
             }
 
             // The variables as chosen, put back if the plan is rejected below.

@@ -297,15 +297,15 @@ namespace ProgramDoE.Formularze
             }
 
 
-            double variable;
+            double wartosc;
             // NumberStyles.Any also accepts thousands separators, currency symbols and exponents.
             // Because commas were already turned into dots, "1,000" is read as 1, not 1000.
-            if (double.TryParse(textBox1.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out variable))
+            if (double.TryParse(textBox1.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out wartosc))
             {
                 // Convert.ToInt32 rounds halves to the even neighbour, so 120.5 is stored as 120
                 // and 121.5 as 122. A number outside the Int32 range passes TryParse but makes
                 // this call throw OverflowException.
-                aktualnyPlan.ustawieniaOptymalizacji.WielkoscPopulacjiPoczatkowej = Convert.ToInt32(variable, CultureInfo.InvariantCulture);
+                aktualnyPlan.ustawieniaOptymalizacji.WielkoscPopulacjiPoczatkowej = Convert.ToInt32(wartosc, CultureInfo.InvariantCulture);
 
                 odswiezObecnie();
             }
@@ -341,12 +341,12 @@ namespace ProgramDoE.Formularze
                 textBox2.Text = textBox2.Text.Replace(".", ",");
             }
 
-            double variable;
-            if (double.TryParse(textBox2.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out variable))
+            double wartosc;
+            if (double.TryParse(textBox2.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out wartosc))
             {
                 // Same rounding as the population size: 50.5 generations become 50, 51.5 become
                 // 52.
-                aktualnyPlan.ustawieniaOptymalizacji.LiczbaGeneracji = Convert.ToInt32(variable, CultureInfo.InvariantCulture);
+                aktualnyPlan.ustawieniaOptymalizacji.LiczbaGeneracji = Convert.ToInt32(wartosc, CultureInfo.InvariantCulture);
 
                 odswiezObecnie();
 
@@ -384,10 +384,10 @@ namespace ProgramDoE.Formularze
                 textBox3.Text = textBox3.Text.Replace(".", ",");
             }
 
-            double variable;
-            if (double.TryParse(textBox3.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out variable))
+            double wartosc;
+            if (double.TryParse(textBox3.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out wartosc))
             {
-                aktualnyPlan.ustawieniaOptymalizacji.WskaznikMutacji = variable;
+                aktualnyPlan.ustawieniaOptymalizacji.WskaznikMutacji = wartosc;
 
                 odswiezObecnie();
             }
@@ -423,10 +423,10 @@ namespace ProgramDoE.Formularze
                 textBox4.Text = textBox4.Text.Replace(".", ",");
             }
 
-            double variable;
-            if (double.TryParse(textBox4.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out variable))
+            double wartosc;
+            if (double.TryParse(textBox4.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out wartosc))
             {
-                aktualnyPlan.ustawieniaOptymalizacji.WskaznikKrzyzowania = variable;
+                aktualnyPlan.ustawieniaOptymalizacji.WskaznikKrzyzowania = wartosc;
 
                 odswiezObecnie();
             }
@@ -604,10 +604,10 @@ namespace ProgramDoE.Formularze
                 textBoxOd.Text = textBoxOd.Text.Replace(".", ",");
             }
 
-            double variable;
-            if (double.TryParse(textBoxOd.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out variable))
+            double wartosc;
+            if (double.TryParse(textBoxOd.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out wartosc))
             {
-                aktualnyPlan.badanyParametrMinimum = variable;
+                aktualnyPlan.badanyParametrMinimum = wartosc;
 
                 odswiezObecnie();
             }
@@ -664,10 +664,10 @@ namespace ProgramDoE.Formularze
                 textBoxDo.Text = textBoxDo.Text.Replace(".", ",");
             }
 
-            double variable;
-            if (double.TryParse(textBoxDo.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out variable))
+            double wartosc;
+            if (double.TryParse(textBoxDo.Text, NumberStyles.Any, CultureInfo.InvariantCulture, out wartosc))
             {
-                aktualnyPlan.badanyParametrMaksimum = variable;
+                aktualnyPlan.badanyParametrMaksimum = wartosc;
 
                 odswiezObecnie();
             }
