@@ -563,7 +563,7 @@ namespace ProgramDoE
                         // Set offset                                             
                         richTextBoxRownanie.SelectionCharOffset = 5;       
                         // Set smaller font 
-                        richTextBoxRownanie.SelectionFont = new Font(richTextBoxRownanie.SelectionFont.Name, (float)7.0);
+                        richTextBoxRownanie.SelectionFont = new Font(richTextBoxRownanie.SelectionFont.Name, 7.0f);
                     }
 
                     for (int i = 0; i < dolneIndeksy.Count; i++)
@@ -573,7 +573,7 @@ namespace ProgramDoE
                         //Set offset                        
                          richTextBoxRownanie.SelectionCharOffset = -2;   
                         //Set smaller font                        
-                        richTextBoxRownanie.SelectionFont = new Font(richTextBoxRownanie.SelectionFont.Name, (float)7.0);
+                        richTextBoxRownanie.SelectionFont = new Font(richTextBoxRownanie.SelectionFont.Name, 7.0f);
                      }
                     
                     richTextBoxRownanie.SelectAll();

@@ -28,8 +28,6 @@ namespace ProgramDoE.Dane
             Maksimum = true;
 
             OptymalizacjaZrobiona = false;
-
-            Maksimum = true;
         }
     }
 }

@@ -88,7 +88,6 @@ namespace ProgramDoE.Operacje
 
             // Any degree other than 1 or 2 leaves the numerator degrees of freedom at 0.
             int stopnieSwobodyLicznik = 0;
-            double probabilities = poziomUfnosci;
 
             //df1 = column, df2 = row - takiego ułożenia trzeba użyć do funkcji InverseFDistribution
             if (stopienRownania == 1)
@@ -103,7 +102,7 @@ namespace ProgramDoE.Operacje
             }
 
             using (chart)
-                return chart.DataManipulator.Statistics.InverseFDistribution(probabilities, stopnieSwobodyLicznik, stopnieSwobodyPowtorzenia);
+                return chart.DataManipulator.Statistics.InverseFDistribution(poziomUfnosci, stopnieSwobodyLicznik, stopnieSwobodyPowtorzenia);
         }
 
         /// <summary>
@@ -175,9 +174,6 @@ namespace ProgramDoE.Operacje
         /// </summary>
         public static double WariancjaAdekwatnosci(int liczbaDoswiadczenJadraPlanu, int liczbaDoswiadczenPlanu, int liczbaWspolczynnikowRownRegr, double wariancjaResztkowa, double wariancjaPowtorzenia)
         {
-            double _wariancjaResztkowa = wariancjaResztkowa;
-            double _wariancjaPowtorzenia = wariancjaPowtorzenia;
-
             int stopnieSwobodyResztkowe = lStopniSwobody_Resztkowe(liczbaDoswiadczenPlanu, liczbaWspolczynnikowRownRegr);
             int stopnieSwobodyPowtorzenia = lStopniSwobody_Powtorzenia(liczbaDoswiadczenJadraPlanu);
 
@@ -185,7 +181,7 @@ namespace ProgramDoE.Operacje
             // division below by zero.
             int stopnieSwobodyAdekwatniosci = stopnieSwobodyResztkowe - stopnieSwobodyPowtorzenia;
 
-            return (((_wariancjaResztkowa * stopnieSwobodyResztkowe) - (_wariancjaPowtorzenia * stopnieSwobodyPowtorzenia)) / stopnieSwobodyAdekwatniosci);
+            return (((wariancjaResztkowa * stopnieSwobodyResztkowe) - (wariancjaPowtorzenia * stopnieSwobodyPowtorzenia)) / stopnieSwobodyAdekwatniosci);
         }
 
         public static List<double> WariancjaWspolczynnika(double wariancjaPowtorzenia, double[,] eksperymentyPlanu, int stopienRownania)
@@ -195,8 +191,6 @@ namespace ProgramDoE.Operacje
             int i = 0;
             double wynik = 0;
 
-            double _wariancjaPowtorzenia = wariancjaPowtorzenia;
-
             // Builds (XᵀX)⁻¹. The plan matrix must have full column rank, or the inversion throws.
             double[,] macierzWariancji = OperacjeMacierzowe.TabelaJaggedDoMultiD(OperacjeMacierzowe.MacierzOdwrocona(OperacjeMacierzowe.TabelaMultiDdoJagged(OperacjeMacierzowe.MnozenieMacierzy(OperacjeMacierzowe.TransponowanaMacierz(eksperymentyPlanu), eksperymentyPlanu))));
 
@@ -205,11 +199,11 @@ namespace ProgramDoE.Operacje
             {
                 if (stopienRownania == 1)
                 {
-                    wynik = macierzWariancji[w, i] * _wariancjaPowtorzenia;
+                    wynik = macierzWariancji[w, i] * wariancjaPowtorzenia;
                 }
                 else
                 {
-                    wynik = macierzWariancji[w, i] * _wariancjaPowtorzenia;
+                    wynik = macierzWariancji[w, i] * wariancjaPowtorzenia;
                 }
 
                 wariancjeWspolczynnikow.Add(wynik);
