@@ -353,7 +353,7 @@ namespace ProgramDoE
             buttonOptUst.Enabled = true;
             buttonOptUst.BackColor = Color.FromArgb(42, 44, 54);
             textBoxPlan.Text = aktualnyPlan.identyfikatorPlanu;
-            textBoxPlan.ForeColor = Color.FromArgb(30, 30, 30);
+            textBoxPlan.ForeColor = kolory.czcionkaSredni;
         }  
         public void UzupelnijDataGridView_Wyniki()
         {
@@ -1050,12 +1050,12 @@ namespace ProgramDoE
             nowyPlan.ShowDialog();
 
             //odblokowanie zajetych miejsc
-            richTextBoxRownanie.BackColor = Color.FromArgb(124, 143, 153);
-            richTextBoxWartoscOpt.BackColor = Color.FromArgb(124, 143, 153);
-            textBoxPlan.BackColor = Color.FromArgb(124, 143, 153);
-            textBoxPlan.ForeColor = Color.FromArgb(30, 30, 30);
-            textBoxPoprawnosc.BackColor = Color.FromArgb(124, 143, 153);
-            textBoxPoprawnosc.ForeColor = Color.FromArgb(30, 30, 30);
+            richTextBoxRownanie.BackColor = kolory.textbox;
+            richTextBoxWartoscOpt.BackColor = kolory.textbox;
+            textBoxPlan.BackColor = kolory.textbox;
+            textBoxPlan.ForeColor = kolory.czcionkaSredni;
+            textBoxPoprawnosc.BackColor = kolory.textbox;
+            textBoxPoprawnosc.ForeColor = kolory.czcionkaSredni;
         }
         private void panelChart_Paint(object sender, PaintEventArgs e)
         {
@@ -1558,9 +1558,9 @@ namespace ProgramDoE
                 richTextBoxRownanie.BackColor = Color.FromArgb(134, 153, 124);
                 richTextBoxWartoscOpt.BackColor = Color.FromArgb(134, 153, 124);
                 textBoxPlan.BackColor = Color.FromArgb(134, 153, 124);
-                textBoxPlan.ForeColor = Color.FromArgb(30, 30, 30);
+                textBoxPlan.ForeColor = kolory.czcionkaSredni;
                 textBoxPoprawnosc.BackColor = Color.FromArgb(134, 153, 124);
-                textBoxPoprawnosc.ForeColor = Color.FromArgb(30, 30, 30);
+                textBoxPoprawnosc.ForeColor = kolory.czcionkaSredni;
                 richTextBoxFkryt.BackColor = Color.FromArgb(134, 153, 124);
                 richTextBoxFobl.BackColor = Color.FromArgb(134, 153, 124);
             }
@@ -1573,9 +1573,9 @@ namespace ProgramDoE
                 richTextBoxRownanie.BackColor = Color.FromArgb(153, 124, 129);
                 richTextBoxWartoscOpt.BackColor = Color.FromArgb(153, 124, 129);
                 textBoxPlan.BackColor = Color.FromArgb(153, 124, 129);
-                textBoxPlan.ForeColor = Color.FromArgb(30, 30, 30);
+                textBoxPlan.ForeColor = kolory.czcionkaSredni;
                 textBoxPoprawnosc.BackColor = Color.FromArgb(153, 124, 129);
-                textBoxPoprawnosc.ForeColor = Color.FromArgb(30, 30, 30);
+                textBoxPoprawnosc.ForeColor = kolory.czcionkaSredni;
                 richTextBoxFkryt.BackColor = Color.FromArgb(153, 124, 129);
                 richTextBoxFobl.BackColor = Color.FromArgb(153, 124, 129);
             }
@@ -1649,8 +1649,8 @@ namespace ProgramDoE
             listViewZmienne.Items.Clear();
             buttonOptUst.Enabled = false;
             buttonShowResults.Enabled = false;
-            buttonShowResults.BackColor = Color.FromArgb(29, 30, 37);
-            buttonOptUst.BackColor = Color.FromArgb(29, 30, 37);
+            buttonShowResults.BackColor = kolory.buttonInactive;
+            buttonOptUst.BackColor = kolory.buttonInactive;
             wylaczEventy = true;
             radioButtonKodowane.Checked = false;
             radioButtonKodowane.Enabled = false;
@@ -1662,16 +1662,16 @@ namespace ProgramDoE
             wylaczEventy = false;
 
 
-            richTextBoxRownanie.BackColor = Color.FromArgb(124, 143, 153);
-            richTextBoxWartoscOpt.BackColor = Color.FromArgb(124, 143, 153);
-            richTextBoxFobl.BackColor = Color.FromArgb(124, 143, 153);
-            richTextBoxFkryt.BackColor = Color.FromArgb(124, 143, 153);
-            textBoxPlan.BackColor = Color.FromArgb(124, 143, 153);
-            textBoxPoprawnosc.BackColor = Color.FromArgb(124, 143, 153);
-            textBoxPoprawnosc.ForeColor = Color.FromArgb(30, 30, 30);
+            richTextBoxRownanie.BackColor = kolory.textbox;
+            richTextBoxWartoscOpt.BackColor = kolory.textbox;
+            richTextBoxFobl.BackColor = kolory.textbox;
+            richTextBoxFkryt.BackColor = kolory.textbox;
+            textBoxPlan.BackColor = kolory.textbox;
+            textBoxPoprawnosc.BackColor = kolory.textbox;
+            textBoxPoprawnosc.ForeColor = kolory.czcionkaSredni;
             
             buttonOptymalizacja.Enabled = false;
-            buttonOptymalizacja.BackColor = Color.FromArgb(29, 30, 37);
+            buttonOptymalizacja.BackColor = kolory.buttonInactive;
 
             dataGridViewData.Rows.Clear();
             //Usuwanie kolumn i wierszy

@@ -222,7 +222,7 @@ namespace ProgramDoE.Formularze
                 else
                 {
                     buttonAddEff.Enabled = false;
-                    buttonAddEff.BackColor = Color.FromArgb(29, 30, 37);
+                    buttonAddEff.BackColor = kolory.buttonInactive;
                 }
             }
             
@@ -248,8 +248,8 @@ namespace ProgramDoE.Formularze
                     buttonAddVFrac.Enabled = false;
                     buttonAddEff.Enabled = false;
 
-                    buttonAddVFrac.BackColor = Color.FromArgb(29, 30, 37);
-                    buttonAddEff.BackColor = Color.FromArgb(29, 30, 37);
+                    buttonAddVFrac.BackColor = kolory.buttonInactive;
+                    buttonAddEff.BackColor = kolory.buttonInactive;
                 }
             }
             else
@@ -259,7 +259,7 @@ namespace ProgramDoE.Formularze
 
                 checkBoxPB.Visible = false;
                 buttonAddVFrac.Enabled = false;
-                buttonAddVFrac.BackColor = Color.FromArgb(29, 30, 37);
+                buttonAddVFrac.BackColor = kolory.buttonInactive;
                 buttonAddVFrac.Visible = false;
 
                 if (aktualnyPlan.lZmiennychGlownych() > 1)
@@ -270,7 +270,7 @@ namespace ProgramDoE.Formularze
                 else
                 {
                     buttonAddEff.Enabled = false;
-                    buttonAddEff.BackColor = Color.FromArgb(29, 30, 37);
+                    buttonAddEff.BackColor = kolory.buttonInactive;
                 }
             }
         }
