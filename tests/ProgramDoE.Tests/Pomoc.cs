@@ -80,6 +80,22 @@ namespace ProgramDoE.Tests
         }
 
         /// <summary>
+        /// Wykonuje akcję i przywraca zapisane ustawienia języka i stylu.
+        /// </summary>
+        public static void ZUstawieniami(Action akcja)
+        {
+            Properties.Settings.Default.Reload();
+            string jezyk = Properties.Settings.Default.Lang, styl = Properties.Settings.Default.Style;
+            try { akcja(); }
+            finally
+            {
+                Properties.Settings.Default.Lang = jezyk;
+                Properties.Settings.Default.Style = styl;
+                Properties.Settings.Default.Save();
+            }
+        }
+
+        /// <summary>
         /// Pole (także prywatne) obiektu lub jego klasy bazowej, np. kontrolka formularza.
         /// </summary>
         public static T Pole<T>(object obiekt, string nazwa)

@@ -346,9 +346,7 @@ namespace ProgramDoE.Tests
         [Fact]
         public void EnglishMenuRebuildsTheWindowInEnglishKeepingThePlanAndTheLightStyle()
         {
-            Properties.Settings.Default.Reload();
-            string jezyk = Properties.Settings.Default.Lang, styl = Properties.Settings.Default.Style;
-            try
+            Pomoc.ZUstawieniami(() =>
             {
                 // Plan jeszcze bez wyników.
                 FormMain okno = Pomoc.OknoGlowne("pl-PL");
@@ -368,21 +366,13 @@ namespace ProgramDoE.Tests
                 Assert.Equal(jasne.glowny, Pomoc.Pole<DataGridView>(okno, "dataGridViewData").BackgroundColor);
                 Assert.Equal(jasne.button, Pomoc.Pole<Button>(okno, "buttonShowResults").BackColor);
                 okno.Close();
-            }
-            finally
-            {
-                Properties.Settings.Default.Lang = jezyk;
-                Properties.Settings.Default.Style = styl;
-                Properties.Settings.Default.Save();
-            }
+            });
         }
 
         [Fact]
         public void LightStyleAndLanguageDialogChoicesHoldAtTheNextStart()
         {
-            Properties.Settings.Default.Reload();
-            string jezyk = Properties.Settings.Default.Lang, styl = Properties.Settings.Default.Style;
-            try
+            Pomoc.ZUstawieniami(() =>
             {
                 FormMain okno = Pomoc.OknoGlowne("pl-PL");
                 Pomoc.Kliknij(okno, "jasnyToolStripMenuItem_Click");
@@ -399,13 +389,7 @@ namespace ProgramDoE.Tests
                 Assert.False(nastepne.stylCiemny);
                 Assert.Equal("en-US", Thread.CurrentThread.CurrentUICulture.Name);
                 nastepne.Close();
-            }
-            finally
-            {
-                Properties.Settings.Default.Lang = jezyk;
-                Properties.Settings.Default.Style = styl;
-                Properties.Settings.Default.Save();
-            }
+            });
         }
 
         [Fact]
