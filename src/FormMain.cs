@@ -1490,11 +1490,11 @@ namespace ProgramDoE
             }
 
             int LDoswiadczenPlanu = aktualnyPlan.lDoswiadczenPlanu();
-            int LDoswiadczenSrodkaPlanu = aktualnyPlan.lDoswiadczenSrodkaPlanu();
+            int LDoswiadczenSrodkaPlanu = aktualnyPlan.lDoswiadczenPowtorzenia();
             int lWspolczynnikowRRegresji = aktualnyPlan.lWspolczynnikowRownaniaRegresji();
                        
             double fkryt = ProgramDoE.Operacje.OperacjeStatystyczne.Fkrytyczne(aktualnyPlan.statystyka.poziomUfnosciPrzyblizeniaFunkcji, LDoswiadczenPlanu, LDoswiadczenSrodkaPlanu, lWspolczynnikowRRegresji, aktualnyPlan.stopienRownania);
-            double fobl = ProgramDoE.Operacje.OperacjeStatystyczne.Fobliczone(LDoswiadczenPlanu, LDoswiadczenSrodkaPlanu, lWspolczynnikowRRegresji, aktualnyPlan.SumaKwadratowDoWariancjiResztkowej(), aktualnyPlan.DoswiadczeniaSrodkaPlanu(), aktualnyPlan.stopienRownania);
+            double fobl = ProgramDoE.Operacje.OperacjeStatystyczne.Fobliczone(LDoswiadczenPlanu, LDoswiadczenSrodkaPlanu, lWspolczynnikowRRegresji, aktualnyPlan.SumaKwadratowDoWariancjiResztkowej(), aktualnyPlan.WariancjaPowtorzenia(), aktualnyPlan.stopienRownania);
 
             //progressbar i status
             if (System.Threading.Thread.CurrentThread.CurrentCulture.Name == "pl-PL")
@@ -2101,8 +2101,8 @@ namespace ProgramDoE
                             if (aktualnyPlan.ustawieniaOptymalizacji.OptymalizacjaZrobiona)
                             {
                                 double fkryt, fobl;
-                                fkryt = ProgramDoE.Operacje.OperacjeStatystyczne.Fkrytyczne(aktualnyPlan.statystyka.poziomUfnosciPrzyblizeniaFunkcji, aktualnyPlan.lDoswiadczenPlanu(), aktualnyPlan.lDoswiadczenSrodkaPlanu(), aktualnyPlan.lWspolczynnikowRownaniaRegresji(), aktualnyPlan.stopienRownania);
-                                fobl = ProgramDoE.Operacje.OperacjeStatystyczne.Fobliczone(aktualnyPlan.lDoswiadczenPlanu(), aktualnyPlan.lDoswiadczenSrodkaPlanu(), aktualnyPlan.lWspolczynnikowRownaniaRegresji(), aktualnyPlan.SumaKwadratowDoWariancjiResztkowej(), aktualnyPlan.DoswiadczeniaSrodkaPlanu(), aktualnyPlan.stopienRownania);
+                                fkryt = ProgramDoE.Operacje.OperacjeStatystyczne.Fkrytyczne(aktualnyPlan.statystyka.poziomUfnosciPrzyblizeniaFunkcji, aktualnyPlan.lDoswiadczenPlanu(), aktualnyPlan.lDoswiadczenPowtorzenia(), aktualnyPlan.lWspolczynnikowRownaniaRegresji(), aktualnyPlan.stopienRownania);
+                                fobl = ProgramDoE.Operacje.OperacjeStatystyczne.Fobliczone(aktualnyPlan.lDoswiadczenPlanu(), aktualnyPlan.lDoswiadczenPowtorzenia(), aktualnyPlan.lWspolczynnikowRownaniaRegresji(), aktualnyPlan.SumaKwadratowDoWariancjiResztkowej(), aktualnyPlan.WariancjaPowtorzenia(), aktualnyPlan.stopienRownania);
                                 WypelnijRownanieFunkcji();
                                 UzupelnijFormPoOptymalizacji(fkryt, fobl);
 

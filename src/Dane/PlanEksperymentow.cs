@@ -181,6 +181,24 @@ namespace ProgramDoE.Dane
             return lZmienUlamkowych;
         }
 
+        /// lZmiennychFikcyjnych - wyznaczenie ilości zmiennych fikcyjnych planu Placketta-Burmana
+        public int lZmiennychFikcyjnych()
+        {
+            return _zmienne.Count(ZmiennaFikcyjna);
+        }
+
+        /// ZmiennaFikcyjna - zmienna fikcyjna planu Placketta-Burmana, rozpoznana po nazwie jak wyraz wolny
+        private static bool ZmiennaFikcyjna(Zmienna zmienna)
+        {
+            return zmienna.nazwa.StartsWith("Zmienna fikcyjna", StringComparison.Ordinal) || zmienna.nazwa.StartsWith("Fictional variable", StringComparison.Ordinal);
+        }
+
+        /// WRownaniu - czy zmienna wchodzi do równania regresji; zmienne fikcyjne nie wchodzą, ich efekty dają wariancję powtarzalności
+        private bool WRownaniu(Zmienna zmienna)
+        {
+            return !ZmiennaFikcyjna(zmienna) && (this.uwzgledniajZmNieistotne || zmienna.istotna);
+        }
+
         /// lZmiennych_czlonKwadratowy - wyznaczenie ilości zmiennych z czlonem kwadratowym
         public int lZmiennych_czlonKwadratowy()
         {
@@ -402,7 +420,7 @@ namespace ProgramDoE.Dane
             // Coefficients map to included terms in order; terms dropped as insignificant get zero
             // so later sums can still loop over every term.
             for (int i = 0; i < this.zmienne.Count; i++)
-                if (this.uwzgledniajZmNieistotne == true || this.zmienne[i].istotna == true)
+                if (WRownaniu(this.zmienne[i]))
                 {
                     this.zmienne[i].wspolczynnik = new WspolczynnikRownania(SumaBwzglZY[NrZmPom], SumaBkorZY[NrZmPom]);
                     NrZmPom++;
@@ -416,18 +434,25 @@ namespace ProgramDoE.Dane
         {
             double pierwiastek;
             List<double> wariancjeWspolczynnikow;
-            // Coefficient variances come from the repeat variance of centre runs; with fewer than
-            // two centre runs the variance estimate is not meaningful.
-            wariancjeWspolczynnikow = OperacjeStatystyczne.WariancjaWspolczynnika(OperacjeStatystyczne.WariancjaPowtorzenia(this.DoswiadczeniaSrodkaPlanu()), this.DoswiadczeniaPlanu(true), stopienRownania);
+            // Coefficient variances come from the repeat variance of centre runs, or of the dummy
+            // variables; with fewer than two centre runs the variance estimate is not meaningful.
+            wariancjeWspolczynnikow = OperacjeStatystyczne.WariancjaWspolczynnika(this.WariancjaPowtorzenia(), this.DoswiadczeniaPlanu(true), stopienRownania);
             double TkryteczneTStud;
 
             //Statystyka T-Stud
-            TkryteczneTStud = OperacjeStatystyczne.Tkrytyczne(statystyka.poziomUfnosciIstotnosciZmiennych, lDoswiadczenSrodkaPlanu());
+            TkryteczneTStud = OperacjeStatystyczne.Tkrytyczne(statystyka.poziomUfnosciIstotnosciZmiennych, lDoswiadczenPowtorzenia());
 
             // po wyliczeniu odchyleń standardowych, wyznaczenie problemowego poziomu istotności i porównanie go do krytycznego poziomu istotności
+            // The variances follow the terms of the equation, which has no dummy variables.
+            int nrWspolczynnika = 0;
             for (int i = 0; i < zmienne.Count; i++)
             {
-                pierwiastek = Math.Sqrt(wariancjeWspolczynnikow[i]);
+                if (ZmiennaFikcyjna(zmienne[i]))
+                {
+                    zmienne[i].istotna = false;
+                    continue;
+                }
+                pierwiastek = Math.Sqrt(wariancjeWspolczynnikow[nrWspolczynnika++]);
                 // t statistic is |coded coefficient| / standard error, for example 0.8 / 0.2 = 4;
                 // it is marked significant when at least the critical value.
                 double wartTOgSem = Math.Abs(zmienne[i].wspolczynnik.wartoscKodowana) / pierwiastek;
@@ -530,7 +555,7 @@ namespace ProgramDoE.Dane
                 if (this.doswiadczenia[i].wPlanie == true)
                 {
                     for (int j = 0; j < this.doswiadczenia[i].warunkiZmiennych.Count; j++)
-                        if (this.uwzgledniajZmNieistotne || this.doswiadczenia[i].warunkiZmiennych[j].zmienna.istotna)
+                        if (WRownaniu(this.doswiadczenia[i].warunkiZmiennych[j].zmienna))
                         {
                             if (czyKodowane)
                                 wynik[i, kolumna] = this.doswiadczenia[i].warunkiZmiennych[j].wartoscKodowana;
@@ -548,7 +573,7 @@ namespace ProgramDoE.Dane
         {
             int lWspolczynnikow = 0;
             for (int i = 0; i < this.zmienne.Count; i++)
-                if (this.uwzgledniajZmNieistotne || this.zmienne[i].istotna)
+                if (WRownaniu(this.zmienne[i]))
                     lWspolczynnikow++;
             return lWspolczynnikow;
         }
@@ -804,6 +829,31 @@ namespace ProgramDoE.Dane
             return lDoswiadczenSP;
         }                           
  
+        /// WariancjaPowtorzenia - wariancja powtarzalności z doświadczeń w środku planu; plan Placketta-Burmana
+        /// bez nich bierze ją z efektów zmiennych fikcyjnych b = Σ x·y / N, jako N·Σb² / lZmiennychFikcyjnych
+        public double WariancjaPowtorzenia()
+        {
+            if (lZmiennychFikcyjnych() == 0)
+                return OperacjeStatystyczne.WariancjaPowtorzenia(DoswiadczeniaSrodkaPlanu());
+            double suma = 0;
+            for (int j = 0; j < zmienne.Count; j++)
+                if (ZmiennaFikcyjna(zmienne[j]))
+                {
+                    double sumaXY = 0;
+                    foreach (Doswiadczenie doswiadczenie in doswiadczenia)
+                        sumaXY += doswiadczenie.warunkiZmiennych[j].wartoscKodowana * doswiadczenie.wynik;
+                    suma += sumaXY * sumaXY / doswiadczenia.Count;
+                }
+            return suma / lZmiennychFikcyjnych();
+        }
+
+        /// lDoswiadczenPowtorzenia - liczba doświadczeń środka planu, od której stopnie swobody wariancji powtarzalności
+        /// są o jeden mniejsze; d zmiennych fikcyjnych daje d stopni swobody, jak d + 1 doświadczeń
+        public int lDoswiadczenPowtorzenia()
+        {
+            return lZmiennychFikcyjnych() == 0 ? lDoswiadczenSrodkaPlanu() : lZmiennychFikcyjnych() + 1;
+        }
+
         /// lDoswiadczenSrodkaPlanu - wyliczenie ilości doświadczeń w środku planu
 
         public int lDoswiadczenSrodkaPlanu()

@@ -443,12 +443,11 @@ namespace ProgramDoE.Formularze
                         {
                             int id = aktualnyPlan.zmienne.Count();
                             string lit = OperacjeForm.LiteraZLiczby(aktualnyPlan.lZmiennychGlownych());
-                            if (Thread.CurrentThread.CurrentCulture.Name == "pl-PL") aktualnyPlan.DodajZmienna(id, lit, 1, "Zmienna fikcyjna" + (i + 1).ToString(CultureInfo.InvariantCulture), -1, 1, false, false, false, new List<Zmienna>());
-                            else aktualnyPlan.DodajZmienna(id, lit, 1, "Fictional variable" + (i + 1).ToString(CultureInfo.InvariantCulture), -1, 1, false, false, false, new List<Zmienna>());
+                            if (Thread.CurrentThread.CurrentCulture.Name == "pl-PL") aktualnyPlan.DodajZmienna(id, lit, 1, "Zmienna fikcyjna" + (i + 1).ToString(CultureInfo.InvariantCulture), -1, 1, true, false, false, new List<Zmienna>());
+                            else aktualnyPlan.DodajZmienna(id, lit, 1, "Fictional variable" + (i + 1).ToString(CultureInfo.InvariantCulture), -1, 1, true, false, false, new List<Zmienna>());
                         }
                     }
                 }
-                aktualnyPlan.UsunZmienna(aktualnyPlan.zmienne[0]);
             }
 
             // A Plackett–Burman plan with the no-centre-runs option checked is generated with zero
@@ -459,11 +458,11 @@ namespace ProgramDoE.Formularze
             aktualnyPlan.DodajWartosciZmiennychDodatkowychDoPlanu();
             aktualnyPlan.lDoswiadczenPlanu();
 
-            // A plan needs at least one more run than there are entries in the variable list, or
-            // it is rejected. For example, 8 runs with 8 entries fails, while 9 runs with 8
-            // entries passes. The count includes interaction and quadratic entries as well as main
-            // ones.
-            if (aktualnyPlan.lDoswiadczenPlanu() <= aktualnyPlan.zmienne.Count)
+            // A plan needs at least one more run than there are terms in the regression equation,
+            // or it is rejected. For example, 8 runs with 8 terms fails, while 9 runs with 8 terms
+            // passes. The count includes interaction and quadratic entries as well as main ones,
+            // but not the dummy variables of a Plackett-Burman plan.
+            if (aktualnyPlan.lDoswiadczenPlanu() <= aktualnyPlan.lWspolczynnikowRownaniaRegresji())
             {
                 string mess;
                 string capt;

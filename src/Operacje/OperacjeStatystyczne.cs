@@ -109,14 +109,13 @@ namespace ProgramDoE.Operacje
         /// Computed F statistic. Degree 1 uses residual variance over replication variance; degree
         /// 2 uses lack-of-fit variance over replication variance. Any other degree returns 0.
         /// </summary>
-        public static double Fobliczone(int liczbaDoswiadczenPlanu, int liczbaDoswiadczenJadraPlanu, int lWspolczynnikowRownRegr, double sumaKwadratow, List<double> doswiadczeniaSrodkaPlanu, int stopienRownania)
+        public static double Fobliczone(int liczbaDoswiadczenPlanu, int liczbaDoswiadczenJadraPlanu, int lWspolczynnikowRownRegr, double sumaKwadratow, double wariancjaPowtorzenia, int stopienRownania)
         {
             double Fobl = 0;
 
             double wariancjaResztkowa = WariancjaResztkowa(sumaKwadratow, liczbaDoswiadczenPlanu, lWspolczynnikowRownRegr);
-            // With at most one centre run this variance is 0, so the division below gives infinity
-            // or NaN.
-            double wariancjaPowtorzenia = WariancjaPowtorzenia(doswiadczeniaSrodkaPlanu);
+            // With at most one centre run the repeatability variance is 0, so the division below
+            // gives infinity or NaN.
             double wariancjaAdekwatnosci = WariancjaAdekwatnosci(liczbaDoswiadczenJadraPlanu, liczbaDoswiadczenPlanu, lWspolczynnikowRownRegr, wariancjaResztkowa, wariancjaPowtorzenia);
 
             if (stopienRownania == 1)

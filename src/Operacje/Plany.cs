@@ -30,7 +30,7 @@ namespace ProgramDoE.Operacje
             }
             else if (nazwaPlanu == "Plan Placketta-Burmana" || nazwaPlanu == "Plackett-Burman design")
             {
-                macierzPlanu = OperacjeMacierzowe.TransponowanaMacierz(CzynnikowyTypu2k(lZmiennychGlownych));
+                macierzPlanu = OperacjeMacierzowe.TransponowanaMacierz(PlackettBurman(lZmiennychGlownych));
             }
             else
             {
@@ -83,6 +83,24 @@ namespace ProgramDoE.Operacje
                 potega = potega * 2;
             }
             
+            return macierz;
+        }
+
+        /// <summary>
+        /// Plackett-Burman plan: N = lDoswiadczenPlackettBurman runs for up to N - 1 factors (main
+        /// and dummy variables), each at +1 in N/2 runs and at -1 in the rest, every two factors
+        /// orthogonal. Runs are the published generating row for N (8 to 24), shifted by one place
+        /// a run, and a last run with every factor at -1.
+        /// </summary>
+        public static double[,] PlackettBurman(int lZmiennych)
+        {
+            string[] wierszeGenerujace = { "+++-+--", "++-+++---+-", "++++-+-++--+---", "++--++++-+-+----++-", "+++++-+-++--++--+-+----" };
+            int lWierszy = OperacjeStatystyczne.lDoswiadczenPlackettBurman(lZmiennych);
+            string wierszGenerujacy = wierszeGenerujace[lWierszy / 4 - 2];
+            double[,] macierz = new double[lZmiennych, lWierszy];
+            for (int czynnik = 0; czynnik < lZmiennych; czynnik++)
+                for (int przebieg = 0; przebieg < lWierszy; przebieg++)
+                    macierz[czynnik, przebieg] = przebieg == lWierszy - 1 || wierszGenerujacy[(czynnik - przebieg + lWierszy - 1) % (lWierszy - 1)] == '-' ? -1 : 1;
             return macierz;
         }
 

@@ -157,6 +157,52 @@ namespace ProgramDoE.Tests
         }
 
         [Fact]
+        public void PlackettBurmanGivesEachVariableAnOrthogonalColumnAndShowResultsItsMainEffect()
+        {
+            // Zmienne fikcyjne po polsku, doświadczenia w środku planu po angielsku.
+            foreach (bool bezSrodka in new[] { true, false })
+            {
+                FormMain okno = Pomoc.OknoGlowne(bezSrodka ? "pl-PL" : "en-US");
+                FormNowyPlan nowy = Pomoc.OknoNowegoPlanu(okno);
+                Pomoc.Pole<CheckBox>(nowy, "checkBoxAIstot").Checked = false;
+                Pomoc.Pole<ComboBox>(nowy, "comboBoxPlan").SelectedIndex = 2;
+                Pomoc.Pole<CheckBox>(nowy, "checkBoxPB").Checked = bezSrodka;
+                Pomoc.DodajZmienna(nowy, "P", "1", "3");
+                Pomoc.DodajZmienna(nowy, "Q", "10", "30");
+                Pomoc.DodajZmienna(nowy, "R", "5", "7");
+                Assert.Equal(new[] { bezSrodka ? "Plan wygenerowany!" : "Plan has been generated!" }, Pomoc.Generuj(nowy));
+
+                // Trzy zmienne i cztery fikcyjne albo trzy doświadczenia w środku planu; każda ma swoją
+                // kolumnę siatki, po połowie przebiegów na minimum i maksimum, każde dwie ortogonalne.
+                PlanEksperymentow plan = Pomoc.Plan(okno);
+                DataGridView siatka = Pomoc.Pole<DataGridView>(okno, "dataGridViewData");
+                List<Doswiadczenie> przebiegi = plan.doswiadczenia.FindAll(d => !d.srodekPlanu);
+                Assert.Equal(8, przebiegi.Count);
+                Assert.Equal(bezSrodka ? 0 : 3, plan.doswiadczenia.Count(d => d.srodekPlanu));
+                Assert.Equal(bezSrodka ? "Wyraz wolny" : "Constant", plan.zmienne[0].nazwa);
+                Assert.Equal((bezSrodka ? "a b c d e f g" : "a b c").Split(' '), siatka.Columns.Cast<DataGridViewColumn>().Skip(1).Select(k => k.HeaderText));
+                Assert.Equal(new double[] { 1, 3 }, Enumerable.Range(0, 8).Select(i => Convert.ToDouble(siatka[1, i].Value)).Distinct().OrderBy(x => x));
+                for (int j = 1; j < plan.zmienne.Count; j++)
+                {
+                    Assert.Equal(0, przebiegi.Sum(d => d.warunkiZmiennych[j].wartoscKodowana));
+                    for (int k = 1; k < j; k++)
+                        Assert.Equal(0, przebiegi.Sum(d => d.warunkiZmiennych[j].wartoscKodowana * d.warunkiZmiennych[k].wartoscKodowana));
+                }
+
+                // Efekty 10 (P) i -4 (Q), R bez wpływu; rozrzut z pierwszej zmiennej fikcyjnej albo ze
+                // środka planu daje wariancję powtarzalności.
+                WynikiTests.PokazWyniki(okno, x => 50 + 10 * x[0] - 4 * x[1] + (bezSrodka ? 0.5 * x[3] : 0));
+                Assert.Equal(new double[] { 50, 10, -4, 0 }, plan.zmienne.Take(4).Select(z => Math.Round(z.wspolczynnik.wartoscKodowana, 9)));
+                Assert.All(plan.zmienne.Skip(4), z => Assert.Equal(0, z.wspolczynnik.wartoscKodowana));
+                Assert.Equal(new[] { true, true, false }, plan.zmienne.Skip(1).Take(3).Select(z => z.istotna));
+                Assert.Equal(bezSrodka ? "F kryt.: 6.388" : "F crit.: 19.247", Pomoc.Pole<RichTextBox>(okno, "richTextBoxFkryt").Text);
+                Assert.Equal(bezSrodka ? "F obl.: 1" : "F calc.: 0", Pomoc.Pole<RichTextBox>(okno, "richTextBoxFobl").Text);
+                Assert.InRange(plan.wynikOptymalizacji_K, 62, 64);
+                okno.Close();
+            }
+        }
+
+        [Fact]
         public void RangeTakesCommaOrDotButLetterGetsMessageInBothLanguages()
         {
             foreach (string kultura in new[] { "pl-PL", "en-US" })
@@ -225,20 +271,20 @@ namespace ProgramDoE.Tests
             plany.SelectedIndex = 2;
             Pomoc.Pole<CheckBox>(nowy, "checkBoxPB").Checked = true;
 
-            // 2² runs nie mieszczą A, B i pięciu zmiennych fikcyjnych; odrzucony plan zostawia zmienne
-            // takie, jak wybrano, także przy drugim naciśnięciu OK.
-            Pomoc.DodajZmienna(nowy, "A", "10", "20");
-            Pomoc.DodajZmienna(nowy, "B", "1", "5");
+            // Trzy zmienne i cztery efekty współdziałania to osiem wyrazów: z czterema zmiennymi
+            // fikcyjnymi 8 doświadczeń ich nie mieści; odrzucony plan zostawia zmienne takie, jak
+            // wybrano, także przy drugim naciśnięciu OK.
+            foreach (string z in new[] { "A", "B", "C" })
+                Pomoc.DodajZmienna(nowy, z, "0", "1");
+            Pomoc.DodajEfekt(nowy, "A", "B");
+            Pomoc.DodajEfekt(nowy, "A", "C");
+            Pomoc.DodajEfekt(nowy, "B", "C");
+            Pomoc.DodajEfekt(nowy, "A", "B", "C");
             for (int i = 0; i < 2; i++)
             {
                 Assert.Contains(Pomoc.Generuj(nowy), k => k.StartsWith("Too many variables"));
-                Assert.Equal(new[] { "Constant", "A", "B" }, nowy.aktualnyPlan.zmienne.Select(z => z.nazwa));
+                Assert.Equal(new[] { "Constant", "A", "B", "C", "A × B", "A × C", "B × C", "A × B × C" }, nowy.aktualnyPlan.zmienne.Select(z => z.nazwa));
             }
-            // Trzy zmienne: 8 doświadczeń zostawia miejsce na cztery zmienne fikcyjne.
-            Pomoc.DodajZmienna(nowy, "C", "0", "4");
-            Assert.Equal(new[] { "Plan has been generated!" }, Pomoc.Generuj(nowy));
-            Assert.Equal(4, Pomoc.Plan(okno).zmienne.Count(z => z.nazwa.StartsWith("Fictional variable")));
-            Assert.DoesNotContain(Pomoc.Plan(okno).doswiadczenia, d => d.srodekPlanu);
 
             // Cztery zmienne: za mało zmiennych fikcyjnych, więc wybrane doświadczenia w środku planu.
             nowy = Pomoc.OknoNowegoPlanu(okno);

@@ -33,7 +33,7 @@ namespace ProgramDoE.Tests
         /// Wpisuje w siatkę, jak użytkownik, wyniki y(kodowane wartości zmiennych głównych), w środku
         /// planu z rozrzutem -0.5, 0, 0.5, i naciska Pokaż wyniki.
         /// </summary>
-        static void PokazWyniki(FormMain okno, Func<double[], double> y)
+        internal static void PokazWyniki(FormMain okno, Func<double[], double> y)
         {
             PlanEksperymentow plan = Pomoc.Plan(okno);
             DataGridView dane = Pomoc.Pole<DataGridView>(okno, "dataGridViewData");
